@@ -1,0 +1,477 @@
+namespace Microsoft.Web.WebView2.Core
+{
+    using global::System;
+    using global::System.Runtime.InteropServices;
+    using global::System.Collections.Concurrent;
+
+    /// <summary>
+    /// Managed wrapper for a native DevTools protocol event-args object. Every member that touches
+    /// native state goes through _inner, and identity, equality and interface queries all come from
+    /// the native pointer it holds.
+    /// </summary>
+    [WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceivedEventArgs))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2DevToolsProtocolEventReceivedEventArgs))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed class CoreWebView2DevToolsProtocolEventReceivedEventArgs : 
+        global::System.IEquatable<CoreWebView2DevToolsProtocolEventReceivedEventArgs>,
+        ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        /// <summary>
+        /// A zero native pointer gives null rather than a wrapper around nothing. Callers must
+        /// therefore check for null when a native out value can be empty.
+        /// </summary>
+        public static CoreWebView2DevToolsProtocolEventReceivedEventArgs FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceivedEventArgs>.FromAbi(o);
+        internal CoreWebView2DevToolsProtocolEventReceivedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            // The object reference is narrowed to this class's default interface by its IID. That
+            // makes ThisPtr always the pointer for this one interface, so two wrappers reached
+            // through different interfaces still compare on the same kind of pointer.
+            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DevToolsProtocolEventReceivedEventArgsMethods.IID));
+            this._inner = inner;
+        }
+        private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// Equality compares native pointers, not managed references. Two different wrapper
+        /// instances around the same native object are equal. A null operand counts as IntPtr.Zero,
+        /// so null == null is true and null never equals a live wrapper.
+        /// </summary>
+        public static bool operator ==(CoreWebView2DevToolsProtocolEventReceivedEventArgs o, CoreWebView2DevToolsProtocolEventReceivedEventArgs @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DevToolsProtocolEventReceivedEventArgs o, CoreWebView2DevToolsProtocolEventReceivedEventArgs @as) => !(o == @as);
+        public bool Equals(CoreWebView2DevToolsProtocolEventReceivedEventArgs o) => this == o;
+        public override bool Equals(object o) => o is CoreWebView2DevToolsProtocolEventReceivedEventArgs @as && this == @as;
+        /// <summary>
+        /// The hash comes from the same pointer that == compares, so equal wrappers always hash
+        /// alike and can be used as dictionary keys.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        /// <summary>
+        /// This reports that the wrapper sits directly on a native object, so marshaling can pass
+        /// that object back to native code instead of building a new wrapper around this one.
+        /// </summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        /// <summary>
+        /// This field is volatile so a thread that reads it without going through CompareExchange
+        /// still sees a dictionary that another thread has fully published.
+        /// </summary>
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            // CompareExchange installs the new dictionary only if the field is still null. If two
+            // threads race, the loser's dictionary is dropped and both return the one that was
+            // stored. Entries therefore always land in a single shared cache.
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        /// <summary>
+        /// The cache is created on first access only, so wrappers that are never queried for extra
+        /// interfaces never allocate it.
+        /// </summary>
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            // This uses the same publish-once pattern as the query cache. Concurrent first readers
+            // all end up with the same dictionary.
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            // ppv is cleared up front so that every NotHandled path returns a zero pointer.
+            ppv = IntPtr.Zero;
+            IsOverridableInterface(iid);
+            // Only IInspectable is left to the runtime. Every other IID is sent straight to the
+            // native object.
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            {
+                // IInspectable is projected so we let the runtime handle it.
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                // A non-negative HRESULT means the native object supports the IID. ppv then holds
+                // the interface pointer it returned, and the runtime passes that pointer on to the
+                // caller unchanged.
+                return CustomQueryInterfaceResult.Handled;
+            }
+            else
+            {
+                // If the native object rejects the IID, NotHandled lets the runtime go on with its
+                // own lookup instead of reporting failure from here.
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Managed wrapper for a native DevTools protocol event receiver. Like the other wrappers in
+    /// this file, its identity is the pointer for its default interface.
+    /// </summary>
+    [WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceiver))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2DevToolsProtocolEventReceiver))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed class CoreWebView2DevToolsProtocolEventReceiver : 
+        global::System.IEquatable<CoreWebView2DevToolsProtocolEventReceiver>,
+        ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        public static CoreWebView2DevToolsProtocolEventReceiver FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceiver>.FromAbi(o);
+        internal CoreWebView2DevToolsProtocolEventReceiver(global::WinRT.IObjectReference objRef)
+        {
+            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DevToolsProtocolEventReceiverMethods.IID));
+            this._inner = inner;
+        }
+        private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// Receivers compare by native pointer. An equality check or a dictionary lookup on a
+        /// receiver treats every wrapper of the same native receiver as one key.
+        /// </summary>
+        public static bool operator ==(CoreWebView2DevToolsProtocolEventReceiver o, CoreWebView2DevToolsProtocolEventReceiver @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DevToolsProtocolEventReceiver o, CoreWebView2DevToolsProtocolEventReceiver @as) => !(o == @as);
+        public bool Equals(CoreWebView2DevToolsProtocolEventReceiver o) => this == o;
+        public override bool Equals(object o) => o is CoreWebView2DevToolsProtocolEventReceiver @as && this == @as;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            // Only the first dictionary stored survives a race. Callers must use the value
+            // returned here, not the one they tried to store.
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            IsOverridableInterface(iid);
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            {
+                // IInspectable is projected so we let the runtime handle it.
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            else
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Managed wrapper for a native download operation. Code that tracks downloads can key on this
+    /// wrapper because equality and the hash both follow the native pointer.
+    /// </summary>
+    [WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2DownloadOperation))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2DownloadOperation))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed class CoreWebView2DownloadOperation : 
+        global::System.IEquatable<CoreWebView2DownloadOperation>,
+        ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        public static CoreWebView2DownloadOperation FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadOperation>.FromAbi(o);
+        internal CoreWebView2DownloadOperation(global::WinRT.IObjectReference objRef)
+        {
+            // If the object does not expose the download operation interface, this narrowing step
+            // fails and no wrapper is built.
+            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DownloadOperationMethods.IID));
+            this._inner = inner;
+        }
+        private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        public static bool operator ==(CoreWebView2DownloadOperation o, CoreWebView2DownloadOperation @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DownloadOperation o, CoreWebView2DownloadOperation @as) => !(o == @as);
+        public bool Equals(CoreWebView2DownloadOperation o) => this == o;
+        public override bool Equals(object o) => o is CoreWebView2DownloadOperation @as && this == @as;
+        /// <summary>
+        /// The hash stays stable for as long as _inner holds the same native pointer, and _inner is
+        /// readonly, so it never changes after construction.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            IsOverridableInterface(iid);
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            {
+                // IInspectable is projected so we let the runtime handle it.
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                // The interface pointer comes from the native download object itself, so it refers
+                // to the same object the wrapper holds.
+                return CustomQueryInterfaceResult.Handled;
+            }
+            else
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Managed wrapper for the native event args raised when a download starts. Equality follows
+    /// the native args object, not the managed instance.
+    /// </summary>
+    [WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2DownloadStartingEventArgs))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2DownloadStartingEventArgs))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed class CoreWebView2DownloadStartingEventArgs : 
+        global::System.IEquatable<CoreWebView2DownloadStartingEventArgs>,
+        ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        public static CoreWebView2DownloadStartingEventArgs FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadStartingEventArgs>.FromAbi(o);
+        internal CoreWebView2DownloadStartingEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DownloadStartingEventArgsMethods.IID));
+            this._inner = inner;
+        }
+        private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// Two wrappers created for the same native args compare equal even if they were marshaled
+        /// separately.
+        /// </summary>
+        public static bool operator ==(CoreWebView2DownloadStartingEventArgs o, CoreWebView2DownloadStartingEventArgs @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DownloadStartingEventArgs o, CoreWebView2DownloadStartingEventArgs @as) => !(o == @as);
+        public bool Equals(CoreWebView2DownloadStartingEventArgs o) => this == o;
+        public override bool Equals(object o) => o is CoreWebView2DownloadStartingEventArgs @as && this == @as;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            // The additional-type-data dictionary is created lazily and published once, the same
+            // way as the query cache.
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            IsOverridableInterface(iid);
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            {
+                // IInspectable is projected so we let the runtime handle it.
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            else
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Managed wrapper for a native browser environment. Wrappers obtained by different routes for
+    /// one environment compare equal.
+    /// </summary>
+    [WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2Environment))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2Environment))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed class CoreWebView2Environment : 
+        global::System.IEquatable<CoreWebView2Environment>,
+        ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        public static CoreWebView2Environment FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2Environment>.FromAbi(o);
+        internal CoreWebView2Environment(global::WinRT.IObjectReference objRef)
+        {
+            // Keeping the environment interface pointer, rather than whatever pointer objRef held,
+            // gives every wrapper of this environment the same identity.
+            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2EnvironmentMethods.IID));
+            this._inner = inner;
+        }
+        private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// Comparing to null is true only for a null reference. A live wrapper always has a
+        /// non-zero pointer from its constructor.
+        /// </summary>
+        public static bool operator ==(CoreWebView2Environment o, CoreWebView2Environment @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2Environment o, CoreWebView2Environment @as) => !(o == @as);
+        public bool Equals(CoreWebView2Environment o) => this == o;
+        public override bool Equals(object o) => o is CoreWebView2Environment @as && this == @as;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            IsOverridableInterface(iid);
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            {
+                // IInspectable is projected so we let the runtime handle it.
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            else
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Managed wrapper for native environment options. Identity and equality follow the options
+    /// interface pointer.
+    /// </summary>
+    [WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions))]
+    [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2EnvironmentOptions))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed class CoreWebView2EnvironmentOptions : 
+        global::System.IEquatable<CoreWebView2EnvironmentOptions>,
+        ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        public static CoreWebView2EnvironmentOptions FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2EnvironmentOptions>.FromAbi(o);
+        internal CoreWebView2EnvironmentOptions(global::WinRT.IObjectReference objRef)
+        {
+            // The narrowed reference is what all later calls and comparisons use. The original
+            // objRef is not kept.
+            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2EnvironmentOptionsMethods.IID));
+            this._inner = inner;
+        }
+        private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        public static bool operator ==(CoreWebView2EnvironmentOptions o, CoreWebView2EnvironmentOptions @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2EnvironmentOptions o, CoreWebView2EnvironmentOptions @as) => !(o == @as);
+        public bool Equals(CoreWebView2EnvironmentOptions o) => this == o;
+        public override bool Equals(object o) => o is CoreWebView2EnvironmentOptions @as && this == @as;
+        /// <summary>
+        /// The hash agrees with ==, so options wrappers can serve as keys in hashed collections.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            // Publish-once creation means a race between threads never leaves two different data
+            // dictionaries in use.
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+        private bool IsOverridableInterface(in Guid iid)
+        {
+            return false;
+        }
+        CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            IsOverridableInterface(iid);
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            {
+                // IInspectable is projected so we let the runtime handle it.
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+            else if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return CustomQueryInterfaceResult.Handled;
+            }
+            else
+            {
+                return CustomQueryInterfaceResult.NotHandled;
+            }
+        }
+    }
+}

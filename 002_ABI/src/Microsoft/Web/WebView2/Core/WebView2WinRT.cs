@@ -1,0 +1,647 @@
+using System;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using WinRT;
+
+#pragma warning disable 169
+
+#pragma warning disable 1591
+
+namespace Microsoft.Web.WebView2.Core
+{
+    /// <summary>
+    /// Managed wrapper over a native basic sign-in response. Identity, hashing and interface
+    /// requests all go through the wrapped native reference.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse))]
+    [ProjectedRuntimeClass(typeof(ICoreWebView2BasicAuthenticationResponse))]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed class CoreWebView2BasicAuthenticationResponse : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2BasicAuthenticationResponse>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// A zero pointer maps to null without calling the marshaler. Any other pointer is passed
+        /// to it and the result is cast to this type.
+        /// </summary>
+        public static CoreWebView2BasicAuthenticationResponse FromAbi(global::System.IntPtr o)
+        {
+            if (o == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (CoreWebView2BasicAuthenticationResponse)global::WinRT.MarshalInspectable<CoreWebView2BasicAuthenticationResponse>.FromAbi(o);
+        }
+
+        /// <summary>
+        /// Obtains the interface for this class's IID from the given reference once, at
+        /// construction. Every later call goes through that interface.
+        /// </summary>
+        internal CoreWebView2BasicAuthenticationResponse(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("8640DFAA-F5DC-4C39-B527-2A7077EE743B"));
+
+        /// <summary>
+        /// Equality is by native interface pointer, not by wrapper instance. Two wrappers built
+        /// over the same native interface compare equal. A null operand counts as pointer zero, so
+        /// two nulls are equal and null never equals a live wrapper.
+        /// </summary>
+        public static bool operator ==(CoreWebView2BasicAuthenticationResponse o, CoreWebView2BasicAuthenticationResponse @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        /// <summary>
+        /// Defined as the negation of ==, so null handling matches it.
+        /// </summary>
+        public static bool operator !=(CoreWebView2BasicAuthenticationResponse o, CoreWebView2BasicAuthenticationResponse @as) => !(o == @as);
+
+        public bool Equals(CoreWebView2BasicAuthenticationResponse o) => this == o;
+
+        /// <summary>
+        /// Non-wrapper objects and null are never equal to a live wrapper here.
+        /// </summary>
+        public override bool Equals(object o) => o is CoreWebView2BasicAuthenticationResponse that && this == that;
+
+        /// <summary>
+        /// Hashes the same pointer that equality compares, so equal wrappers always hash alike.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        /// <summary>
+        /// Lets marshaling pass the wrapped native object back rather than wrapping this managed
+        /// object again.
+        /// </summary>
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        /// <summary>
+        /// Volatile so a dictionary published by one thread is seen by others without taking a
+        /// lock.
+        /// </summary>
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+
+        /// <summary>
+        /// Lazily creates the cache without a lock. If two threads race, CompareExchange keeps only
+        /// the first dictionary stored. The field is then reread so every caller gets that same
+        /// instance and the losing dictionary is dropped.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+        /// <summary>
+        /// Same race rule as the query-interface cache: only the first stored dictionary survives,
+        /// and all callers return it.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        /// <summary>
+        /// Always false; the result is discarded in GetInterface, so no IID is treated as
+        /// overridable.
+        /// </summary>
+        private bool IsOverridableInterface(in global::System.Guid o) => false;
+
+        /// <summary>
+        /// Answers the runtime's interface requests by forwarding them to the wrapped native
+        /// object. Any IID the native object supports is handed back directly.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        {
+            // Cleared first so every NotHandled return leaves the out pointer at zero.
+            ppv = global::System.IntPtr.Zero;
+            _ = IsOverridableInterface(in o);
+
+            // IInspectable is left unhandled so the runtime supplies its own implementation
+            // instead of the native object's.
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            // A non-negative HRESULT means success; ppv then holds the native object's pointer for
+            // the requested IID.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            // Unsupported IIDs fall back to the runtime's default handling.
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
+namespace Microsoft.Web.WebView2.Core
+{
+    /// <summary>
+    /// Managed wrapper over a native browser add-on. It compares, hashes and answers interface
+    /// requests through the wrapped native reference, in the same way as the other wrappers in this
+    /// file.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension))]
+    [ProjectedRuntimeClass(typeof(ICoreWebView2BrowserExtension))]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed class CoreWebView2BrowserExtension : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2BrowserExtension>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// A zero pointer yields null; any other pointer goes through the marshaler.
+        /// </summary>
+        public static CoreWebView2BrowserExtension FromAbi(global::System.IntPtr o)
+        {
+            if (o == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (CoreWebView2BrowserExtension)global::WinRT.MarshalInspectable<CoreWebView2BrowserExtension>.FromAbi(o);
+        }
+
+        internal CoreWebView2BrowserExtension(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("B57036EF-B6FB-4438-95FB-507CE18BBE1E"));
+
+        /// <summary>
+        /// Compares native pointers, with null treated as zero, so distinct wrappers over one
+        /// native object are equal.
+        /// </summary>
+        public static bool operator ==(CoreWebView2BrowserExtension o, CoreWebView2BrowserExtension @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        public static bool operator !=(CoreWebView2BrowserExtension o, CoreWebView2BrowserExtension @as) => !(o == @as);
+
+        public bool Equals(CoreWebView2BrowserExtension o) => this == o;
+
+        public override bool Equals(object o) => o is CoreWebView2BrowserExtension that && this == that;
+
+        /// <summary>
+        /// Hash matches the pointer used by ==.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+
+        /// <summary>
+        /// First dictionary stored wins under a race; the field is reread so all callers share it.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+        /// <summary>
+        /// Same single-winner lazy creation as the query-interface cache.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(in global::System.Guid o) => false;
+
+        /// <summary>
+        /// Forwards every IID except IInspectable to the native object. ppv stays zero whenever the
+        /// result is NotHandled.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            _ = IsOverridableInterface(in o);
+
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
+namespace Microsoft.Web.WebView2.Core
+{
+    /// <summary>
+    /// Managed wrapper over a native notice that the browser process ended. Identity and interface
+    /// requests follow the same rules as the other wrappers here.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs))]
+    [ProjectedRuntimeClass(typeof(ICoreWebView2BrowserProcessExitedEventArgs))]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed class CoreWebView2BrowserProcessExitedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2BrowserProcessExitedEventArgs>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// A zero pointer yields null; any other pointer goes through the marshaler.
+        /// </summary>
+        public static CoreWebView2BrowserProcessExitedEventArgs FromAbi(global::System.IntPtr o)
+        {
+            if (o == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (CoreWebView2BrowserProcessExitedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2BrowserProcessExitedEventArgs>.FromAbi(o);
+        }
+
+        internal CoreWebView2BrowserProcessExitedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("1F00663F-AF8C-4782-8E7C-7D2C593A690C"));
+
+        /// <summary>
+        /// Pointer equality with null as zero; two nulls compare equal.
+        /// </summary>
+        public static bool operator ==(CoreWebView2BrowserProcessExitedEventArgs o, CoreWebView2BrowserProcessExitedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        public static bool operator !=(CoreWebView2BrowserProcessExitedEventArgs o, CoreWebView2BrowserProcessExitedEventArgs @as) => !(o == @as);
+
+        public bool Equals(CoreWebView2BrowserProcessExitedEventArgs o) => this == o;
+
+        public override bool Equals(object o) => o is CoreWebView2BrowserProcessExitedEventArgs that && this == that;
+
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+
+        /// <summary>
+        /// Only one cache instance is ever kept, even when threads race to create it.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+        /// <summary>
+        /// Same single-winner lazy creation as the query-interface cache.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(in global::System.Guid o) => false;
+
+        /// <summary>
+        /// IInspectable is left to the runtime; other IIDs are forwarded to the native object. ppv
+        /// is zero on every NotHandled path.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            _ = IsOverridableInterface(in o);
+
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
+namespace Microsoft.Web.WebView2.Core
+{
+    /// <summary>
+    /// Managed wrapper over a native server certificate. It compares by the native interface
+    /// pointer and forwards interface requests to that object.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2Certificate))]
+    [ProjectedRuntimeClass(typeof(ICoreWebView2Certificate))]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed class CoreWebView2Certificate : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2Certificate>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// A zero pointer yields null; any other pointer goes through the marshaler.
+        /// </summary>
+        public static CoreWebView2Certificate FromAbi(global::System.IntPtr o)
+        {
+            if (o == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (CoreWebView2Certificate)global::WinRT.MarshalInspectable<CoreWebView2Certificate>.FromAbi(o);
+        }
+
+        internal CoreWebView2Certificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("E5EA73E8-661D-49B9-92F3-F36F6401E304"));
+
+        /// <summary>
+        /// Pointer equality with null as zero, so wrappers over the same native certificate are
+        /// equal.
+        /// </summary>
+        public static bool operator ==(CoreWebView2Certificate o, CoreWebView2Certificate @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        public static bool operator !=(CoreWebView2Certificate o, CoreWebView2Certificate @as) => !(o == @as);
+
+        public bool Equals(CoreWebView2Certificate o) => this == o;
+
+        public override bool Equals(object o) => o is CoreWebView2Certificate that && this == that;
+
+        /// <summary>
+        /// Hash matches the pointer used by ==.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+
+        /// <summary>
+        /// The CompareExchange race keeps the first dictionary stored, and all callers return it.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+        /// <summary>
+        /// Same single-winner lazy creation as the query-interface cache.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(in global::System.Guid o) => false;
+
+        /// <summary>
+        /// Same forwarding rule: IInspectable is left to the runtime and other IIDs are tried on
+        /// the native object.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            _ = IsOverridableInterface(in o);
+
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
+namespace Microsoft.Web.WebView2.Core
+{
+    /// <summary>
+    /// Managed wrapper over a native client certificate. It follows the same identity and
+    /// interface-request rules as the other wrappers in this file.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificate))]
+    [ProjectedRuntimeClass(typeof(ICoreWebView2ClientCertificate))]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed class CoreWebView2ClientCertificate : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2ClientCertificate>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// A zero pointer yields null; any other pointer goes through the marshaler.
+        /// </summary>
+        public static CoreWebView2ClientCertificate FromAbi(global::System.IntPtr o)
+        {
+            if (o == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (CoreWebView2ClientCertificate)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificate>.FromAbi(o);
+        }
+
+        internal CoreWebView2ClientCertificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("84F9B915-AC30-5620-9F4F-3D004E149214"));
+
+        /// <summary>
+        /// Pointer equality with null as zero.
+        /// </summary>
+        public static bool operator ==(CoreWebView2ClientCertificate o, CoreWebView2ClientCertificate @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        public static bool operator !=(CoreWebView2ClientCertificate o, CoreWebView2ClientCertificate @as) => !(o == @as);
+
+        public bool Equals(CoreWebView2ClientCertificate o) => this == o;
+
+        public override bool Equals(object o) => o is CoreWebView2ClientCertificate that && this == that;
+
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+
+        /// <summary>
+        /// Only the first cache stored under a race is kept and returned to every caller.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+        /// <summary>
+        /// Same single-winner lazy creation as the query-interface cache.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(in global::System.Guid o) => false;
+
+        /// <summary>
+        /// Forwards non-IInspectable IIDs to the native object and leaves ppv zero on failure.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            _ = IsOverridableInterface(in o);
+
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}
+namespace Microsoft.Web.WebView2.Core
+{
+    /// <summary>
+    /// Managed wrapper over the native arguments of a client-certificate request. It shares the
+    /// identity and interface-request rules of the other wrappers here.
+    /// </summary>
+    [WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificateRequestedEventArgs))]
+    [ProjectedRuntimeClass(typeof(ICoreWebView2ClientCertificateRequestedEventArgs))]
+    [global::WinRT.ObjectReferenceWrapper("_inner")]
+    public sealed class CoreWebView2ClientCertificateRequestedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2ClientCertificateRequestedEventArgs>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+
+        private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+
+        /// <summary>
+        /// A zero pointer yields null; any other pointer goes through the marshaler.
+        /// </summary>
+        public static CoreWebView2ClientCertificateRequestedEventArgs FromAbi(global::System.IntPtr o)
+        {
+            if (o == global::System.IntPtr.Zero)
+            {
+                return null;
+            }
+            return (CoreWebView2ClientCertificateRequestedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificateRequestedEventArgs>.FromAbi(o);
+        }
+
+        internal CoreWebView2ClientCertificateRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("E7188076-BCC3-11EB-8529-0242AC130003"));
+
+        /// <summary>
+        /// Pointer equality with null as zero, so two wrappers of the same native arguments are
+        /// equal.
+        /// </summary>
+        public static bool operator ==(CoreWebView2ClientCertificateRequestedEventArgs o, CoreWebView2ClientCertificateRequestedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+
+        public static bool operator !=(CoreWebView2ClientCertificateRequestedEventArgs o, CoreWebView2ClientCertificateRequestedEventArgs @as) => !(o == @as);
+
+        public bool Equals(CoreWebView2ClientCertificateRequestedEventArgs o) => this == o;
+
+        public override bool Equals(object o) => o is CoreWebView2ClientCertificateRequestedEventArgs that && this == that;
+
+        /// <summary>
+        /// Hash matches the pointer used by ==.
+        /// </summary>
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+
+        /// <summary>
+        /// First dictionary stored wins under a race; the field is reread so all callers share it.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+
+        /// <summary>
+        /// Same single-winner lazy creation as the query-interface cache.
+        /// </summary>
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(in global::System.Guid o) => false;
+
+        /// <summary>
+        /// IInspectable is left to the runtime; other IIDs are forwarded to the native object, with
+        /// ppv zero whenever the result is NotHandled.
+        /// </summary>
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            _ = IsOverridableInterface(in o);
+
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+}

@@ -1,0 +1,392 @@
+using Microsoft.Web.WebView2.Core;
+using WinRT;
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2ControllerOptions))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ControllerOptions))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2ControllerOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2ControllerOptions>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// Equality and hashing both key on this pointer, so two wrappers over the same native
+		/// interface count as one object. The pointer is the one for the interface the constructor
+		/// asked for, not the pointer passed to the constructor.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		/// <summary>
+		/// A zero pointer becomes null without reaching the marshaler. Any other pointer is handed
+		/// to MarshalInspectable to get or create the managed wrapper.
+		/// </summary>
+		public static CoreWebView2ControllerOptions FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2ControllerOptions>.FromAbi(o);
+		/// <summary>
+		/// The stored reference is the one As returns for this class's default interface, not
+		/// objRef itself. All later calls and pointer comparisons go through that reference.
+		/// </summary>
+		internal CoreWebView2ControllerOptions(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2ControllerOptions)));
+		/// <summary>
+		/// A null operand maps to IntPtr.Zero, so two nulls compare equal. A null never equals a
+		/// live wrapper, whose pointer is non-zero.
+		/// </summary>
+		public static bool operator ==(CoreWebView2ControllerOptions o, CoreWebView2ControllerOptions @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2ControllerOptions o, CoreWebView2ControllerOptions @as) => !(o == @as);
+		public bool Equals(CoreWebView2ControllerOptions o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2ControllerOptions that && this == that;
+		/// <summary>
+		/// Hashing uses the same pointer that == compares, so wrappers that are equal always hash
+		/// alike and can serve as dictionary keys.
+		/// </summary>
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		/// <summary>
+		/// This marks the wrapped reference as one that marshaling may unwrap and pass on directly
+		/// instead of wrapping this managed object again.
+		/// </summary>
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		/// <summary>
+		/// The field is volatile so a reader on another thread sees a fully published dictionary,
+		/// never a half-built one.
+		/// </summary>
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// Several threads may race to create the cache. CompareExchange installs a new dictionary
+		/// only while the field is still null. A loser gets back the winner's dictionary and drops
+		/// its own. The winner gets null back, so it falls through to read the field it just set.
+		/// Either way, every caller ends up sharing one instance.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		/// <summary>
+		/// This uses the same lock-free publish-once pattern as MakeQueryInterfaceCache. Only one
+		/// dictionary ever survives, even when first accesses overlap.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			// ppv is cleared first, so every NotHandled path returns a zero pointer.
+			ppv = global::System.IntPtr.Zero;
+			// This is always false because the class is sealed, so no interface request is ever
+			// deferred to a subclass.
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// IInspectable is left to the runtime's own handling rather than answered from the
+			// wrapped native object.
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// TryAs returns an HRESULT, where zero or positive means success. On success ppv holds
+			// the native object's interface pointer, and the request is answered as Handled.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			// The native object does not support the requested interface, so the runtime falls
+			// back to its default lookup.
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2ControllerWindowReference))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ControllerWindowReference))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2ControllerWindowReference : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2ControllerWindowReference>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// This follows the same pointer-identity rule as the options wrapper. Equality and hashing
+		/// depend on the interface pointer obtained in the constructor.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		public static CoreWebView2ControllerWindowReference FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2ControllerWindowReference>.FromAbi(o);
+		internal CoreWebView2ControllerWindowReference(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2ControllerWindowReference)));
+		/// <summary>
+		/// Null maps to IntPtr.Zero, so two nulls are equal and null never equals a live reference.
+		/// </summary>
+		public static bool operator ==(CoreWebView2ControllerWindowReference o, CoreWebView2ControllerWindowReference @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2ControllerWindowReference o, CoreWebView2ControllerWindowReference @as) => !(o == @as);
+		public bool Equals(CoreWebView2ControllerWindowReference o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2ControllerWindowReference that && this == that;
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// Racing threads share one dictionary. The CompareExchange loser takes the winner's
+		/// dictionary, and the winner rereads the field it just set.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		/// <summary>
+		/// This uses the same publish-once pattern, so only one dictionary survives overlapping
+		/// first accesses.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			ppv = global::System.IntPtr.Zero;
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// IInspectable is left to the runtime rather than taken from the native object.
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// A non-negative HRESULT from TryAs means the native object supplied the interface in
+			// ppv.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2Cookie))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2Cookie))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2Cookie : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2Cookie>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// Cookie wrappers compare by native interface pointer. Two wrappers for the same native
+		/// cookie are equal even when they are distinct managed objects.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		public static CoreWebView2Cookie FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2Cookie>.FromAbi(o);
+		internal CoreWebView2Cookie(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2Cookie)));
+		/// <summary>
+		/// Nulls map to IntPtr.Zero, so null == null is true and null never equals a live cookie.
+		/// </summary>
+		public static bool operator ==(CoreWebView2Cookie o, CoreWebView2Cookie @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2Cookie o, CoreWebView2Cookie @as) => !(o == @as);
+		public bool Equals(CoreWebView2Cookie o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2Cookie that && this == that;
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// Only the first successful CompareExchange publishes a dictionary. Every other caller
+		/// reads back that same instance.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			ppv = global::System.IntPtr.Zero;
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// IInspectable is left to the runtime rather than taken from the native object.
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// A non-negative HRESULT means success, with the interface pointer returned in ppv.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2CookieManager))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2CookieManager))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2CookieManager : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2CookieManager>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// The manager wrapper is compared and hashed by this pointer, keeping == and GetHashCode
+		/// consistent.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		public static CoreWebView2CookieManager FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2CookieManager>.FromAbi(o);
+		internal CoreWebView2CookieManager(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2CookieManager)));
+		/// <summary>
+		/// Null maps to IntPtr.Zero on either side of the comparison.
+		/// </summary>
+		public static bool operator ==(CoreWebView2CookieManager o, CoreWebView2CookieManager @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2CookieManager o, CoreWebView2CookieManager @as) => !(o == @as);
+		public bool Equals(CoreWebView2CookieManager o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2CookieManager that && this == that;
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// This uses the lock-free one-time creation shared by all these wrappers. The losing
+		/// thread's dictionary is discarded.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			ppv = global::System.IntPtr.Zero;
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// Any interface the native manager supports is answered directly from it, and a
+			// failing HRESULT falls through to NotHandled.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2CustomSchemeRegistration))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2CustomSchemeRegistration))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2CustomSchemeRegistration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2CustomSchemeRegistration>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// Registration wrappers compare by the interface pointer obtained in the constructor.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		public static CoreWebView2CustomSchemeRegistration FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2CustomSchemeRegistration>.FromAbi(o);
+		internal CoreWebView2CustomSchemeRegistration(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2CustomSchemeRegistration)));
+		/// <summary>
+		/// Null maps to IntPtr.Zero, so two nulls compare equal.
+		/// </summary>
+		public static bool operator ==(CoreWebView2CustomSchemeRegistration o, CoreWebView2CustomSchemeRegistration @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2CustomSchemeRegistration o, CoreWebView2CustomSchemeRegistration @as) => !(o == @as);
+		public bool Equals(CoreWebView2CustomSchemeRegistration o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2CustomSchemeRegistration that && this == that;
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// Only one dictionary is published, even when several threads ask at once.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			ppv = global::System.IntPtr.Zero;
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// A non-negative HRESULT from TryAs means ppv holds the requested interface.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2DOMContentLoadedEventArgs))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2DOMContentLoadedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2DOMContentLoadedEventArgs>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// Event-args wrappers compare by native pointer, so the same native args object seen
+		/// through two wrappers is equal.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		public static CoreWebView2DOMContentLoadedEventArgs FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2DOMContentLoadedEventArgs>.FromAbi(o);
+		internal CoreWebView2DOMContentLoadedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2DOMContentLoadedEventArgs)));
+		/// <summary>
+		/// Null maps to IntPtr.Zero, so two nulls compare equal.
+		/// </summary>
+		public static bool operator ==(CoreWebView2DOMContentLoadedEventArgs o, CoreWebView2DOMContentLoadedEventArgs @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2DOMContentLoadedEventArgs o, CoreWebView2DOMContentLoadedEventArgs @as) => !(o == @as);
+		public bool Equals(CoreWebView2DOMContentLoadedEventArgs o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2DOMContentLoadedEventArgs that && this == that;
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// This uses the publish-once pattern. The CompareExchange loser uses the winner's
+		/// dictionary.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			ppv = global::System.IntPtr.Zero;
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// A non-negative HRESULT means the native args object supplied the interface in ppv.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}
