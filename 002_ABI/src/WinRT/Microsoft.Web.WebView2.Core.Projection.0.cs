@@ -90,13 +90,13 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Null maps to a null reference rather than a marshaler, so DisposeMarshaler and GetAbi
         /// must accept null, and GetAbi does by returning IntPtr.Zero.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2 obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2.IID) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2 obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock01())) : null;
         /// <summary>
         /// Unlike CreateMarshaler, there is no null check here; the null case is left to
         /// MarshalInspectable&lt;object&gt;.CreateMarshaler2. The returned value owns a reference
         /// until it is disposed or detached.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2 obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2.IID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2 obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock01()));
         /// <summary>
         /// Borrows the pointer the reference already holds and adds no count, so the result is
         /// valid only while value stays undisposed.
@@ -154,8 +154,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct CoreWebView2AcceleratorKeyPressedEventArgs
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock02())) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock02()));
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs obj) => obj is not null ? CoreWebView2AcceleratorKeyPressedEventArgs.CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
@@ -175,8 +175,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct CoreWebView2BasicAuthenticationRequestedEventArgs
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock03())) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock03()));
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs obj) => obj is not null ? CoreWebView2BasicAuthenticationRequestedEventArgs.CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
@@ -196,8 +196,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct CoreWebView2BasicAuthenticationResponse
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock04())) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock04()));
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationResponse obj) => obj is not null ? CoreWebView2BasicAuthenticationResponse.CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
@@ -217,8 +217,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct CoreWebView2BrowserExtension
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock05())) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock05()));
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserExtension obj) => obj is not null ? CoreWebView2BrowserExtension.CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
@@ -238,8 +238,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public unsafe struct CoreWebView2BrowserProcessExitedEventArgs
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs.IID) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs.IID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock06())) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock06()));
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? global::System.IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2BrowserProcessExitedEventArgs obj) => obj is not null ? CoreWebView2BrowserProcessExitedEventArgs.CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;

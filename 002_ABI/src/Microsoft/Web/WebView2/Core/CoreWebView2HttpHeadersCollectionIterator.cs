@@ -53,7 +53,7 @@ namespace Microsoft.Web.WebView2.Core
         /// constructed instance always holds a usable _inner.
         /// </summary>
         internal CoreWebView2HttpHeadersCollectionIterator(global::WinRT.IObjectReference objRef) =>
-            _inner = objRef.As(new Guid(InterfaceIids.HttpHeadersCollectionIteratorIid()));
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock34()));
 
         /// <summary>
         /// Equality compares native pointers, not managed references, and treats null as pointer

@@ -51,7 +51,7 @@ namespace Microsoft.Web.WebView2.Core
         /// instance always has _inner set.
         /// </summary>
         internal CoreWebView2HttpRequestHeaders(global::WinRT.IObjectReference objRef) =>
-            _inner = objRef.As(new Guid(InterfaceIids.HttpRequestHeadersIid()));
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock35()));
 
         /// <summary>
         /// Compares native pointers with null as zero, so two nulls are equal.

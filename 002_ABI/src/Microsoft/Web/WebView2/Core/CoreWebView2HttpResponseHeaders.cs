@@ -50,7 +50,7 @@ namespace Microsoft.Web.WebView2.Core
         /// object exists.
         /// </summary>
         internal CoreWebView2HttpResponseHeaders(global::WinRT.IObjectReference objRef) =>
-            _inner = objRef.As(new Guid(InterfaceIids.HttpResponseHeadersIid()));
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock36()));
 
         /// <summary>
         /// Pointer comparison with null as zero, so two nulls are equal and null never matches a

@@ -31,7 +31,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Throws if the native object lacks the event-args interface.
         /// </summary>
         internal CoreWebView2LaunchingExternalUriSchemeEventArgs(global::WinRT.IObjectReference objRef) =>
-            _inner = objRef.As(new Guid(InterfaceIids.LaunchingExternalUriSchemeEventArgsIid()));
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock37()));
 
         /// <summary>
         /// Two wrappers are equal when they wrap the same native pointer, and two nulls are equal.

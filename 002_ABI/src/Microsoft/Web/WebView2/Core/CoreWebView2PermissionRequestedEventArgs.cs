@@ -27,7 +27,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // Narrows the incoming reference to the permission request interface, so ThisPtr and
             // equality are based on that interface pointer.
-            _inner = objRef.As(new global::System.Guid(ProjectionIIDs.GetPermissionRequestedEventArgsIID()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock43()));
         }
 
 

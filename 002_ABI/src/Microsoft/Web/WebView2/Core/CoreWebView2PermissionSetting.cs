@@ -27,7 +27,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // The stored reference is the permission setting interface itself, and every identity
             // check below depends on that pointer.
-            _inner = objRef.As(new global::System.Guid(ProjectionIIDs.GetPermissionSettingIID()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock44()));
         }
 
 

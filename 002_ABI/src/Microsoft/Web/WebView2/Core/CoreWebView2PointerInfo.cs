@@ -27,7 +27,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // Keeps only the pointer info interface of the given reference, which is the pointer
             // used for comparisons.
-            _inner = objRef.As(new global::System.Guid(ProjectionIIDs.GetPointerInfoIID()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock45()));
         }
 
 

@@ -26,7 +26,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // Narrows the reference to the print settings interface; ThisPtr and hashing read this
             // narrowed pointer.
-            _inner = objRef.As(new global::System.Guid(ProjectionIIDs.GetPrintSettingsIID()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock46()));
         }
 
 

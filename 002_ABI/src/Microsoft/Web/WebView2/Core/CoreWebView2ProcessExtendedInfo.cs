@@ -26,7 +26,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // Holds the process extended info interface of the given reference; all identity
             // checks use that pointer.
-            _inner = objRef.As(new global::System.Guid(ProjectionIIDs.GetProcessExtendedInfoIID()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock47()));
         }
 
 

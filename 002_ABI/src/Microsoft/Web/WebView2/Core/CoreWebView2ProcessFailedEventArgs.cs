@@ -27,7 +27,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // Narrows the reference to the process failed interface, so the stored pointer is what
             // identity checks compare.
-            _inner = objRef.As(new global::System.Guid(ProjectionIIDs.GetProcessFailedEventArgsIID()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock48()));
         }
 
 

@@ -28,7 +28,7 @@ namespace Microsoft.Web.WebView2.Core
             // The object reference is narrowed to this class's default interface by its IID. That
             // makes ThisPtr always the pointer for this one interface, so two wrappers reached
             // through different interfaces still compare on the same kind of pointer.
-            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DevToolsProtocolEventReceivedEventArgsMethods.IID));
+            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock22()));
             this._inner = inner;
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
@@ -128,7 +128,7 @@ namespace Microsoft.Web.WebView2.Core
         public static CoreWebView2DevToolsProtocolEventReceiver FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceiver>.FromAbi(o);
         internal CoreWebView2DevToolsProtocolEventReceiver(global::WinRT.IObjectReference objRef)
         {
-            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DevToolsProtocolEventReceiverMethods.IID));
+            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock23()));
             this._inner = inner;
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
@@ -202,7 +202,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // If the object does not expose the download operation interface, this narrowing step
             // fails and no wrapper is built.
-            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DownloadOperationMethods.IID));
+            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock24()));
             this._inner = inner;
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
@@ -274,7 +274,7 @@ namespace Microsoft.Web.WebView2.Core
         public static CoreWebView2DownloadStartingEventArgs FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadStartingEventArgs>.FromAbi(o);
         internal CoreWebView2DownloadStartingEventArgs(global::WinRT.IObjectReference objRef)
         {
-            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2DownloadStartingEventArgsMethods.IID));
+            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock25()));
             this._inner = inner;
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
@@ -348,7 +348,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // Keeping the environment interface pointer, rather than whatever pointer objRef held,
             // gives every wrapper of this environment the same identity.
-            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2EnvironmentMethods.IID));
+            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock26()));
             this._inner = inner;
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
@@ -420,7 +420,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // The narrowed reference is what all later calls and comparisons use. The original
             // objRef is not kept.
-            var inner = objRef.As(new Guid(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2EnvironmentOptionsMethods.IID));
+            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock27()));
             this._inner = inner;
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;

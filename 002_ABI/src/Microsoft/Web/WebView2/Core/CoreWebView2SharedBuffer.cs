@@ -21,7 +21,7 @@ namespace Microsoft.Web.WebView2.Core
             // Several threads may race to build the IDisposable view; CompareExchange keeps only
             // the first one stored and the losers' objects are dropped, so every caller gets the
             // same instance.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
 
@@ -36,7 +36,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // The constructor queries the given reference for the shared buffer interface, so
             // _inner always points at that interface rather than at whatever objRef held.
-            _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2SharedBufferMethods.IID);
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock55()));
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // The reference is narrowed to the source-changed interface when the wrapper is
             // constructed.
-            _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2SourceChangedEventArgsMethods.IID);
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock56()));
         }
 
         /// <summary>

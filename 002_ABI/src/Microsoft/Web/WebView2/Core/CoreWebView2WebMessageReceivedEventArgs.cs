@@ -27,7 +27,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // The constructor queries objRef for the message interface and keeps only that
             // reference.
-            _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2WebMessageReceivedEventArgsMethods.IID);
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock57()));
         }
 
         /// <summary>

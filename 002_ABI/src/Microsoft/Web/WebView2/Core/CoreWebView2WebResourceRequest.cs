@@ -24,7 +24,7 @@ namespace Microsoft.Web.WebView2.Core
         internal CoreWebView2WebResourceRequest(global::WinRT.IObjectReference objRef)
         {
             // The incoming reference is narrowed to the request interface before it is stored.
-            _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2WebResourceRequestMethods.IID);
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock58()));
         }
 
         /// <summary>

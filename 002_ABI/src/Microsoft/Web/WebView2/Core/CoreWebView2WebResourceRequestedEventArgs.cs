@@ -24,7 +24,7 @@ namespace Microsoft.Web.WebView2.Core
         internal CoreWebView2WebResourceRequestedEventArgs(global::WinRT.IObjectReference objRef)
         {
             // The constructor keeps only the resource-requested interface obtained from objRef.
-            _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2WebResourceRequestedEventArgsMethods.IID);
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock59()));
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Narrows objRef to the response interface when the wrapper is built, so a reference that
         /// lacks that interface fails here rather than on a later call.
         /// </summary>
-        internal CoreWebView2WebResourceResponse(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.ICoreWebView2WebResourceResponse()));
+        internal CoreWebView2WebResourceResponse(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock60()));
         /// <summary>
         /// Compares native pointers. A null side counts as IntPtr.Zero, so two nulls are equal and
         /// a null never equals a live wrapper.

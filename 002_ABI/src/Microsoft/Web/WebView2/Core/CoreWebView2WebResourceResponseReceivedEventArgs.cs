@@ -37,7 +37,7 @@ namespace Microsoft.Web.WebView2.Core
         /// The As call requests the event-args interface up front, so objRef must support it or
         /// construction fails.
         /// </summary>
-        internal CoreWebView2WebResourceResponseReceivedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.ICoreWebView2WebResourceResponseReceivedEventArgs()));
+        internal CoreWebView2WebResourceResponseReceivedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock61()));
         /// <summary>
         /// Null is treated as pointer zero. This gives null == null and null != live wrapper
         /// without a null dereference.

@@ -37,7 +37,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Requests the view interface from objRef when constructed. An object that does not
         /// provide it cannot be wrapped.
         /// </summary>
-        internal CoreWebView2WebResourceResponseView(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.ICoreWebView2WebResourceResponseView()));
+        internal CoreWebView2WebResourceResponseView(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock62()));
         /// <summary>
         /// Each side is reduced to its native pointer, with null as zero. Equal pointers mean equal
         /// wrappers.

@@ -35,7 +35,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Narrows objRef to the window-features interface at construction. Failure surfaces here,
         /// not on a later member call.
         /// </summary>
-        internal CoreWebView2WindowFeatures(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.ICoreWebView2WindowFeatures()));
+        internal CoreWebView2WindowFeatures(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock63()));
         /// <summary>
         /// A null operand compares as IntPtr.Zero, so only two nulls, or two wrappers over one
         /// native object, are equal.

@@ -25,7 +25,7 @@ namespace Microsoft.Web.WebView2.Core
 
         internal CoreWebView2ProcessInfo(global::WinRT.IObjectReference obj)
         {
-            _inner = obj.As(new Guid(IIDs.ICoreWebView2ProcessInfo()));
+            _inner = obj.As(new Guid(ByteBlocks.GetByteBlock49()));
         }
 
         public static bool operator ==(CoreWebView2ProcessInfo x, CoreWebView2ProcessInfo y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
@@ -82,7 +82,7 @@ namespace Microsoft.Web.WebView2.Core
 
         internal CoreWebView2Profile(global::WinRT.IObjectReference obj)
         {
-            _inner = obj.As(new Guid(IIDs.ICoreWebView2Profile()));
+            _inner = obj.As(new Guid(ByteBlocks.GetByteBlock50()));
         }
 
         public static bool operator ==(CoreWebView2Profile x, CoreWebView2Profile y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
@@ -139,7 +139,7 @@ namespace Microsoft.Web.WebView2.Core
 
         internal CoreWebView2ScriptDialogOpeningEventArgs(global::WinRT.IObjectReference obj)
         {
-            _inner = obj.As(new Guid(IIDs.ICoreWebView2ScriptDialogOpeningEventArgs()));
+            _inner = obj.As(new Guid(ByteBlocks.GetByteBlock51()));
         }
 
         public static bool operator ==(CoreWebView2ScriptDialogOpeningEventArgs x, CoreWebView2ScriptDialogOpeningEventArgs y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
@@ -196,7 +196,7 @@ namespace Microsoft.Web.WebView2.Core
 
         internal CoreWebView2ScriptException(global::WinRT.IObjectReference obj)
         {
-            _inner = obj.As(new Guid(IIDs.ICoreWebView2ScriptException()));
+            _inner = obj.As(new Guid(ByteBlocks.GetByteBlock52()));
         }
 
         public static bool operator ==(CoreWebView2ScriptException x, CoreWebView2ScriptException y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
@@ -253,7 +253,7 @@ namespace Microsoft.Web.WebView2.Core
 
         internal CoreWebView2ServerCertificateErrorDetectedEventArgs(global::WinRT.IObjectReference obj)
         {
-            _inner = obj.As(new Guid(IIDs.ICoreWebView2ServerCertificateErrorDetectedEventArgs()));
+            _inner = obj.As(new Guid(ByteBlocks.GetByteBlock53()));
         }
 
         public static bool operator ==(CoreWebView2ServerCertificateErrorDetectedEventArgs x, CoreWebView2ServerCertificateErrorDetectedEventArgs y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
@@ -310,7 +310,7 @@ namespace Microsoft.Web.WebView2.Core
 
         internal CoreWebView2Settings(global::WinRT.IObjectReference obj)
         {
-            _inner = obj.As(new Guid(IIDs.ICoreWebView2Settings()));
+            _inner = obj.As(new Guid(ByteBlocks.GetByteBlock54()));
         }
 
         public static bool operator ==(CoreWebView2Settings x, CoreWebView2Settings y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);

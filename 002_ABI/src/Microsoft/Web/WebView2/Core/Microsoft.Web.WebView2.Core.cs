@@ -28,7 +28,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Every wrapper of one object then holds the same interface pointer, which equality
         /// depends on.
         /// </summary>
-        internal CoreWebView2ExecuteScriptResult(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.CoreWebView2ExecuteScriptResultIid()));
+        internal CoreWebView2ExecuteScriptResult(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock28()));
 
         /// <summary>
         /// A null side counts as pointer zero. Two nulls are equal, and null never equals a live
@@ -122,7 +122,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Keeps the default-interface reference so all wrappers of one native file share a pointer
         /// and compare equal.
         /// </summary>
-        internal CoreWebView2File(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.CoreWebView2FileIid()));
+        internal CoreWebView2File(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock29()));
 
         /// <summary>
         /// Null is treated as pointer zero. Both null gives true, and one null gives false.
@@ -206,7 +206,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Storing the default-interface reference makes wrappers of one handle share a pointer.
         /// </summary>
-        internal CoreWebView2FileSystemHandle(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.CoreWebView2FileSystemHandleIid()));
+        internal CoreWebView2FileSystemHandle(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock30()));
 
         /// <summary>
         /// Null counts as pointer zero on either side.
@@ -289,7 +289,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// The default-interface reference gives every wrapper of one frame the same pointer.
         /// </summary>
-        internal CoreWebView2Frame(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.CoreWebView2FrameIid()));
+        internal CoreWebView2Frame(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock31()));
 
         /// <summary>
         /// Null is treated as pointer zero, so null equals only null.
@@ -373,7 +373,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Keeping the default-interface reference makes wrappers of the same arguments object
         /// compare equal.
         /// </summary>
-        internal CoreWebView2FrameCreatedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.CoreWebView2FrameCreatedEventArgsIid()));
+        internal CoreWebView2FrameCreatedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock32()));
 
         /// <summary>
         /// Null is pointer zero on either side.
@@ -457,7 +457,7 @@ namespace Microsoft.Web.WebView2.Core
         /// The default-interface reference gives all wrappers of one native object the same
         /// pointer.
         /// </summary>
-        internal CoreWebView2FrameInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(InterfaceIids.CoreWebView2FrameInfoIid()));
+        internal CoreWebView2FrameInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock33()));
 
         /// <summary>
         /// Null counts as pointer zero, so only null equals null.

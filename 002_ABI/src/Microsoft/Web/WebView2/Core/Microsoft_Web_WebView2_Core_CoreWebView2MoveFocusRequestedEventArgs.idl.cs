@@ -37,7 +37,7 @@ namespace Microsoft.Web.WebView2.Core
             return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs>.FromAbi(o);
         }
 
-        internal CoreWebView2MoveFocusRequestedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2MoveFocusRequestedEventArgsMethods.IID); }
+        internal CoreWebView2MoveFocusRequestedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock38())); }
         /// <summary>
         /// A null operand counts as pointer zero, so two nulls compare equal and null never equals
         /// a live wrapper.

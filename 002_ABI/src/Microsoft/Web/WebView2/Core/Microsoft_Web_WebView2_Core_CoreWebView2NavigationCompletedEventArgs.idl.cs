@@ -36,7 +36,7 @@ namespace Microsoft.Web.WebView2.Core
             return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs>.FromAbi(o);
         }
 
-        internal CoreWebView2NavigationCompletedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2NavigationCompletedEventArgsMethods.IID); }
+        internal CoreWebView2NavigationCompletedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock39())); }
         /// <summary>
         /// Null sides are treated as pointer zero, so null equals null and null differs from any
         /// live wrapper.

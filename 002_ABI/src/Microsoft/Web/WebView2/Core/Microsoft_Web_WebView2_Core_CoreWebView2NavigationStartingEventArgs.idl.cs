@@ -36,7 +36,7 @@ namespace Microsoft.Web.WebView2.Core
             return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs>.FromAbi(o);
         }
 
-        internal CoreWebView2NavigationStartingEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2NavigationStartingEventArgsMethods.IID); }
+        internal CoreWebView2NavigationStartingEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock40())); }
         /// <summary>
         /// Null on either side is read as pointer zero, so two nulls are equal and null never
         /// equals a live wrapper.

@@ -35,7 +35,7 @@ namespace Microsoft.Web.WebView2.Core
             return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs>.FromAbi(o);
         }
 
-        internal CoreWebView2NewWindowRequestedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2NewWindowRequestedEventArgsMethods.IID); }
+        internal CoreWebView2NewWindowRequestedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock41())); }
         /// <summary>
         /// Null operands become pointer zero, so null equals null but never a live wrapper.
         /// </summary>

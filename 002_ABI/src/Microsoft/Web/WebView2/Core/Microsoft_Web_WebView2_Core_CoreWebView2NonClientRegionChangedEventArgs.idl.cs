@@ -36,7 +36,7 @@ namespace Microsoft.Web.WebView2.Core
             return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs>.FromAbi(o);
         }
 
-        internal CoreWebView2NonClientRegionChangedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2NonClientRegionChangedEventArgsMethods.IID); }
+        internal CoreWebView2NonClientRegionChangedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock42())); }
         /// <summary>
         /// Either side being null is read as pointer zero, so null equals null and null never
         /// equals a live wrapper.

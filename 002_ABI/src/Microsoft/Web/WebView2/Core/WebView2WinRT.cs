@@ -41,7 +41,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Obtains the interface for this class's IID from the given reference once, at
         /// construction. Every later call goes through that interface.
         /// </summary>
-        internal CoreWebView2BasicAuthenticationResponse(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("8640DFAA-F5DC-4C39-B527-2A7077EE743B"));
+        internal CoreWebView2BasicAuthenticationResponse(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock04()));
 
         /// <summary>
         /// Equality is by native interface pointer, not by wrapper instance. Two wrappers built
@@ -172,7 +172,7 @@ namespace Microsoft.Web.WebView2.Core
             return (CoreWebView2BrowserExtension)global::WinRT.MarshalInspectable<CoreWebView2BrowserExtension>.FromAbi(o);
         }
 
-        internal CoreWebView2BrowserExtension(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("B57036EF-B6FB-4438-95FB-507CE18BBE1E"));
+        internal CoreWebView2BrowserExtension(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock05()));
 
         /// <summary>
         /// Compares native pointers, with null treated as zero, so distinct wrappers over one
@@ -274,7 +274,7 @@ namespace Microsoft.Web.WebView2.Core
             return (CoreWebView2BrowserProcessExitedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2BrowserProcessExitedEventArgs>.FromAbi(o);
         }
 
-        internal CoreWebView2BrowserProcessExitedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("1F00663F-AF8C-4782-8E7C-7D2C593A690C"));
+        internal CoreWebView2BrowserProcessExitedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock06()));
 
         /// <summary>
         /// Pointer equality with null as zero; two nulls compare equal.
@@ -372,7 +372,7 @@ namespace Microsoft.Web.WebView2.Core
             return (CoreWebView2Certificate)global::WinRT.MarshalInspectable<CoreWebView2Certificate>.FromAbi(o);
         }
 
-        internal CoreWebView2Certificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("E5EA73E8-661D-49B9-92F3-F36F6401E304"));
+        internal CoreWebView2Certificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock07()));
 
         /// <summary>
         /// Pointer equality with null as zero, so wrappers over the same native certificate are
@@ -474,7 +474,7 @@ namespace Microsoft.Web.WebView2.Core
             return (CoreWebView2ClientCertificate)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificate>.FromAbi(o);
         }
 
-        internal CoreWebView2ClientCertificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("84F9B915-AC30-5620-9F4F-3D004E149214"));
+        internal CoreWebView2ClientCertificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock08()));
 
         /// <summary>
         /// Pointer equality with null as zero.
@@ -571,7 +571,7 @@ namespace Microsoft.Web.WebView2.Core
             return (CoreWebView2ClientCertificateRequestedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificateRequestedEventArgs>.FromAbi(o);
         }
 
-        internal CoreWebView2ClientCertificateRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid("E7188076-BCC3-11EB-8529-0242AC130003"));
+        internal CoreWebView2ClientCertificateRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock09()));
 
         /// <summary>
         /// Pointer equality with null as zero, so two wrappers of the same native arguments are

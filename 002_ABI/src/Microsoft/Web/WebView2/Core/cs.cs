@@ -24,7 +24,7 @@ namespace Microsoft.Web.WebView2.Core {
 		/// The stored reference is the one As returns for this class's default interface, not
 		/// objRef itself. All later calls and pointer comparisons go through that reference.
 		/// </summary>
-		internal CoreWebView2ControllerOptions(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2ControllerOptions)));
+		internal CoreWebView2ControllerOptions(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock16()));
 		/// <summary>
 		/// A null operand maps to IntPtr.Zero, so two nulls compare equal. A null never equals a
 		/// live wrapper, whose pointer is non-zero.
@@ -109,7 +109,7 @@ namespace Microsoft.Web.WebView2.Core {
 		/// </summary>
 		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 		public static CoreWebView2ControllerWindowReference FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2ControllerWindowReference>.FromAbi(o);
-		internal CoreWebView2ControllerWindowReference(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2ControllerWindowReference)));
+		internal CoreWebView2ControllerWindowReference(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock17()));
 		/// <summary>
 		/// Null maps to IntPtr.Zero, so two nulls are equal and null never equals a live reference.
 		/// </summary>
@@ -173,7 +173,7 @@ namespace Microsoft.Web.WebView2.Core {
 		/// </summary>
 		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 		public static CoreWebView2Cookie FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2Cookie>.FromAbi(o);
-		internal CoreWebView2Cookie(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2Cookie)));
+		internal CoreWebView2Cookie(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock18()));
 		/// <summary>
 		/// Nulls map to IntPtr.Zero, so null == null is true and null never equals a live cookie.
 		/// </summary>
@@ -232,7 +232,7 @@ namespace Microsoft.Web.WebView2.Core {
 		/// </summary>
 		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 		public static CoreWebView2CookieManager FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2CookieManager>.FromAbi(o);
-		internal CoreWebView2CookieManager(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2CookieManager)));
+		internal CoreWebView2CookieManager(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock19()));
 		/// <summary>
 		/// Null maps to IntPtr.Zero on either side of the comparison.
 		/// </summary>
@@ -290,7 +290,7 @@ namespace Microsoft.Web.WebView2.Core {
 		/// </summary>
 		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 		public static CoreWebView2CustomSchemeRegistration FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2CustomSchemeRegistration>.FromAbi(o);
-		internal CoreWebView2CustomSchemeRegistration(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2CustomSchemeRegistration)));
+		internal CoreWebView2CustomSchemeRegistration(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock20()));
 		/// <summary>
 		/// Null maps to IntPtr.Zero, so two nulls compare equal.
 		/// </summary>
@@ -347,7 +347,7 @@ namespace Microsoft.Web.WebView2.Core {
 		/// </summary>
 		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 		public static CoreWebView2DOMContentLoadedEventArgs FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2DOMContentLoadedEventArgs>.FromAbi(o);
-		internal CoreWebView2DOMContentLoadedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(GuidGenerator.CreateIID(typeof(ICoreWebView2DOMContentLoadedEventArgs)));
+		internal CoreWebView2DOMContentLoadedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock21()));
 		/// <summary>
 		/// Null maps to IntPtr.Zero, so two nulls compare equal.
 		/// </summary>

@@ -30,9 +30,9 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         internal CoreWebView2CompositionController(global::WinRT.IObjectReference objRef) : base(global::WinRT.DerivedComposed.Instance)
         {
-            // Narrows the incoming reference to the interface whose identifier bp.rb() returns.
+            // Narrows the incoming reference to the interface whose identifier ByteBlocks.GetByteBlock10() returns.
             // Every later pointer comparison and query goes through this narrowed reference.
-            _inner = objRef.As(new global::System.Guid(bp.rb()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock10()));
         }
         /// <summary>
         /// Two wrappers are equal when their native pointers match, even if they are different
@@ -126,8 +126,8 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         internal CoreWebView2ContentLoadingEventArgs(global::WinRT.IObjectReference objRef)
         {
-            // Narrows the reference to the interface whose identifier bp.rc() returns.
-            _inner = objRef.As(new global::System.Guid(bp.rc()));
+            // Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock11() returns.
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock11()));
         }
         /// <summary>
         /// Pointer-identity equality, with null treated as pointer zero.
@@ -221,11 +221,11 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem'.</summary>
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem.FromAbi(o);
         /// <summary>
-        /// Narrows the reference to the interface whose identifier bp.rd() returns.
+        /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock12() returns.
         /// </summary>
         internal CoreWebView2ContextMenuItem(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(new global::System.Guid(bp.rd()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock12()));
         }
         /// <summary>
         /// Equality follows the native pointer, so two wrappers of one native object compare equal.
@@ -303,11 +303,11 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs'.</summary>
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs.FromAbi(o);
         /// <summary>
-        /// Narrows the reference to the interface whose identifier bp.re() returns.
+        /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock13() returns.
         /// </summary>
         internal CoreWebView2ContextMenuRequestedEventArgs(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(new global::System.Guid(bp.re()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock13()));
         }
         /// <summary>
         /// A null operand counts as pointer zero, so null == null holds.
@@ -387,11 +387,11 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget'.</summary>
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget.FromAbi(o);
         /// <summary>
-        /// Narrows the reference to the interface whose identifier bp.rf() returns.
+        /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock14() returns.
         /// </summary>
         internal CoreWebView2ContextMenuTarget(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(new global::System.Guid(bp.rf()));
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock14()));
         }
         /// <summary>
         /// Pointer-identity equality, so hashing and equality agree.
@@ -476,8 +476,8 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         protected internal CoreWebView2Controller(global::WinRT.IObjectReference objRef)
         {
-            // Narrows the reference to the interface whose identifier bp.rg() returns.
-            _inner = objRef.As(new global::System.Guid(bp.rg()));
+            // Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock15() returns.
+            _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock15()));
         }
         /// <summary>
         /// Compares through ThisPtr, so a derived instance whose _inner is null here is still

@@ -1,5 +1,7 @@
 namespace ABI.Microsoft.Web.WebView2.Core
 {
+    using WinRT = global::WinRT;
+
     /// <summary>
     /// Marshaling helpers for environment options, kept hidden from editor completion. Every member
     /// is static, so the struct is never instanced and only groups the conversions for one
@@ -15,14 +17,14 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// against the environment-options interface id, so the reference is typed by that id
         /// rather than by the managed class.
         /// </summary>
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CoreWebView2EnvironmentOptionsIid()), unwrapObject: true) : null;
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock27()), unwrapObject: true) : null;
         /// <summary>
         /// Unlike CreateMarshaler, this has no null check of its own, so null handling is left to
         /// the WinRT runtime. FromManaged and CreateMarshalerArray both go through this path, so
         /// changing the interface id or the unwrap flag here changes what every array and detached
         /// pointer carries.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CoreWebView2EnvironmentOptionsIid()), unwrapObject: true);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock27()), unwrapObject: true);
         /// <summary>
         /// A null reference maps to a zero pointer, so a null passed to CreateMarshaler can travel
         /// on as a null native argument. The pointer returned stays valid only while the reference
@@ -97,8 +99,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Null handling, unwrapping and the release pairing match the environment-options
         /// CreateMarshaler. Only the interface id differs.
         /// </summary>
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CoreWebView2ExecuteScriptResultIid()), unwrapObject: true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CoreWebView2ExecuteScriptResultIid()), unwrapObject: true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock28()), unwrapObject: true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock28()), unwrapObject: true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult.FromAbi(thisPtr);
         /// <summary>
@@ -122,8 +124,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2File
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2File obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2File>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CoreWebView2FileIid()), unwrapObject: true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2File obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CoreWebView2FileIid()), unwrapObject: true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2File obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2File>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock29()), unwrapObject: true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2File obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock29()), unwrapObject: true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2File FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2File.FromAbi(thisPtr);
         /// <summary>
@@ -147,8 +149,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2FileSystemHandle
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CoreWebView2FileSystemHandleIid()), unwrapObject: true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CoreWebView2FileSystemHandleIid()), unwrapObject: true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock30()), unwrapObject: true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock30()), unwrapObject: true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle.FromAbi(thisPtr);
         /// <summary>
@@ -172,8 +174,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2Frame
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Frame obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Frame>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CoreWebView2FrameIid()), unwrapObject: true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Frame obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CoreWebView2FrameIid()), unwrapObject: true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Frame obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Frame>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock31()), unwrapObject: true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Frame obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock31()), unwrapObject: true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2Frame FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2Frame.FromAbi(thisPtr);
         /// <summary>
@@ -197,8 +199,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2FrameCreatedEventArgs
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CoreWebView2FrameCreatedEventArgsIid()), unwrapObject: true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CoreWebView2FrameCreatedEventArgsIid()), unwrapObject: true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock32()), unwrapObject: true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock32()), unwrapObject: true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs.FromAbi(thisPtr);
         /// <summary>
@@ -222,8 +224,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2FrameInfo
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.CoreWebView2FrameInfoIid()), unwrapObject: true) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.CoreWebView2FrameInfoIid()), unwrapObject: true);
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock33()), unwrapObject: true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock33()), unwrapObject: true);
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo.FromAbi(thisPtr);
         /// <summary>

@@ -8,6 +8,8 @@ using global::System.Threading;
 
 namespace ABI.Microsoft.Web.WebView2.Core
 {
+    using WinRT = global::WinRT;
+
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial struct CoreWebView2HttpHeadersCollectionIterator
     {
@@ -15,12 +17,12 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// CreateMarshaler maps a null object to a null reference, so callers must allow for null.
         /// The returned reference is owned by the caller and is released through DisposeMarshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator.IID, true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock34()), true);
         /// <summary>
         /// CreateMarshaler2 has no null check of its own. It yields a value that the caller owns,
         /// which FromManaged detaches.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator.IID);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock34()));
         /// <summary>
         /// GetAbi maps a null reference to IntPtr.Zero, matching the null result of
         /// CreateMarshaler. The pointer is only borrowed and stays valid only while the reference

@@ -8,6 +8,8 @@ using global::System.Threading;
 
 namespace ABI.Microsoft.Web.WebView2.Core
 {
+    using WinRT = global::WinRT;
+
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial struct CoreWebView2HttpRequestHeaders
     {
@@ -15,11 +17,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// CreateMarshaler returns null for a null object. Any reference it returns must be
         /// released with DisposeMarshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders.IID, true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock35()), true);
         /// <summary>
         /// CreateMarshaler2 has no null guard of its own, so the null check is left to its callers.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders.IID);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock35()));
         /// <summary>
         /// GetAbi turns a null reference into IntPtr.Zero. The pointer is borrowed and must not be
         /// released by the caller.

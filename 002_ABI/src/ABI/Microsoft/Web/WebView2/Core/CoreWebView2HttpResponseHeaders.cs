@@ -8,6 +8,8 @@ using global::System.Threading;
 
 namespace ABI.Microsoft.Web.WebView2.Core
 {
+    using WinRT = global::WinRT;
+
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial struct CoreWebView2HttpResponseHeaders
     {
@@ -15,12 +17,12 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// CreateMarshaler gives null for a null object, otherwise an owned reference. That
         /// reference is freed with DisposeMarshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders.IID, true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock36()), true);
         /// <summary>
         /// CreateMarshaler2 does not check for null. FromManaged performs that check before calling
         /// it.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders.IID);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock36()));
         /// <summary>
         /// A null reference yields IntPtr.Zero. Otherwise GetAbi lends a pointer that is valid only
         /// while the reference lives.

@@ -8,6 +8,8 @@ using global::System.Threading;
 
 namespace ABI.Microsoft.Web.WebView2.Core
 {
+    using WinRT = global::WinRT;
+
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial struct CoreWebView2MoveFocusRequestedEventArgs
     {
@@ -15,12 +17,12 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// A null object gives a null reference from CreateMarshaler. A non-null reference is owned
         /// and is released via DisposeMarshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs.IID, true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs obj) => obj is null ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock38()), true);
         /// <summary>
         /// CreateMarshaler2 performs no null check itself, because FromManaged guards against null
         /// before calling it.
         /// </summary>
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs.IID);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock38()));
         /// <summary>
         /// GetAbi maps a null reference to IntPtr.Zero. The pointer it returns is borrowed, not
         /// owned.

@@ -18,8 +18,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// IntPtr.Zero. The GUID must match the one in CreateMarshaler2, or the two paths would
         /// hand out different interfaces.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("4df17c93-58be-5dd8-86fd-9d6a64241e15"), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("4df17c93-58be-5dd8-86fd-9d6a64241e15"), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock40()), true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock40()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs.FromAbi(thisPtr);
         /// <summary>

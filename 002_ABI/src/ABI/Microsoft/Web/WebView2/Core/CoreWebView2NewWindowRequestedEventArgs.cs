@@ -17,8 +17,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// A null argument gives a null reference rather than an exception. This GUID must stay
         /// identical to the one in CreateMarshaler2 so both paths query the same interface.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("34acb11c-fc37-5060-98fc-8035cb2835d9"), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("34acb11c-fc37-5060-98fc-8035cb2835d9"), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock41()), true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock41()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs.FromAbi(thisPtr);
         /// <summary>

@@ -17,8 +17,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Null passes through as a null reference, which GetAbi maps to IntPtr.Zero. This GUID has
         /// to equal the one used in CreateMarshaler2.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("9fcb10e4-07f3-5bd2-abc5-6b12a06775ae"), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("9fcb10e4-07f3-5bd2-abc5-6b12a06775ae"), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock42()), true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock42()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs.FromAbi(thisPtr);
         /// <summary>

@@ -17,8 +17,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Null input returns a null reference instead of throwing. This GUID and the one in
         /// CreateMarshaler2 must stay in step so both paths hand out the same interface.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("4fc7fe26-b3c9-57f5-bd26-0659b2757c44"), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("4fc7fe26-b3c9-57f5-bd26-0659b2757c44"), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs>.CreateMarshaler<IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock43()), true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock43()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs.FromAbi(thisPtr);
         /// <summary>

@@ -17,8 +17,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Null maps to a null reference. This GUID must stay identical to the one in
         /// CreateMarshaler2.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("ef277f41-5ad7-5aec-9d55-8e12f36cf597"), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("ef277f41-5ad7-5aec-9d55-8e12f36cf597"), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting>.CreateMarshaler<IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock44()), true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock44()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting.FromAbi(thisPtr);
         /// <summary>

@@ -16,8 +16,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Null maps to a null reference rather than an exception. This GUID must equal the one in
         /// CreateMarshaler2.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("a4cbc6cf-8ee6-5b3c-8160-95f534a730ee"), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("a4cbc6cf-8ee6-5b3c-8160-95f534a730ee"), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo>.CreateMarshaler<IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock45()), true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock45()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo.FromAbi(thisPtr);
         /// <summary>

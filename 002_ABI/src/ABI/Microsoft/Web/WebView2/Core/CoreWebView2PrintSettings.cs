@@ -17,8 +17,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Null passes through as a null reference. This GUID has to match the one in
         /// CreateMarshaler2.
         /// </summary>
-        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings>.CreateMarshaler<IUnknownVftbl>(obj, new Guid("0cef9deb-9766-5eb4-bf10-03247d03b550"), true) : null;
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid("0cef9deb-9766-5eb4-bf10-03247d03b550"), true);
+        public static IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings obj) => obj is not null ? MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings>.CreateMarshaler<IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock46()), true) : null;
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings obj) => MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock46()), true);
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings.FromAbi(thisPtr);
         /// <summary>

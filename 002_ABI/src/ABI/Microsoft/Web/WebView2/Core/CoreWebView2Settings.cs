@@ -1,7 +1,7 @@
 namespace ABI.Microsoft.Web.WebView2.Core
 {
     /// <summary>
-    /// ABI-side marshaling helpers for CoreWebView2Settings. The interface id comes from bp.st(),
+    /// ABI-side marshaling helpers for CoreWebView2Settings. The interface id comes from ByteBlocks.GetByteBlock54(),
     /// and each single-object helper uses it. Instances pass to native code as IUnknown-based
     /// pointers.
     /// </summary>
@@ -12,8 +12,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// A null object gives a null reference rather than a marshaler, so callers must be ready
         /// for null before disposing.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Settings obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Settings>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(bp.st()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Settings obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(bp.st()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Settings obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Settings>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock54()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Settings obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock54()), true);
         /// <summary>
         /// A null reference yields a zero pointer, which matches the null case of CreateMarshaler.
         /// </summary>

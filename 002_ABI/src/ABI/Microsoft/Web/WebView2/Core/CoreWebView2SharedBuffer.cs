@@ -2,7 +2,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 {
     /// <summary>
     /// ABI-side marshaling helpers for CoreWebView2SharedBuffer. Both CreateMarshaler and
-    /// CreateMarshaler2 take their interface id from bp.su(), so any change to it affects both.
+    /// CreateMarshaler2 take their interface id from ByteBlocks.GetByteBlock55(), so any change to it affects both.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2SharedBuffer
@@ -11,8 +11,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Returns null instead of a marshaler when obj is null. DisposeMarshaler receives that
         /// null later.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(bp.su()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(bp.su()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock55()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock55()), true);
         /// <summary>
         /// Gives zero for a null reference, so native code sees a null interface pointer.
         /// </summary>

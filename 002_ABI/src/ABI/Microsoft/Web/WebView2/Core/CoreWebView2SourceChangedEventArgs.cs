@@ -2,7 +2,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 {
     /// <summary>
     /// ABI-side marshaling helpers for CoreWebView2SourceChangedEventArgs. The interface id for
-    /// both marshaler factories comes from bp.sv(). Event args cross as IUnknown-based pointers.
+    /// both marshaler factories comes from ByteBlocks.GetByteBlock56(). Event args cross as IUnknown-based pointers.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2SourceChangedEventArgs
@@ -10,8 +10,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null argument short-circuits to a null reference, and no marshaler is created.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(bp.sv()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(bp.sv()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock56()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock56()), true);
         /// <summary>
         /// A null reference maps to a zero pointer, consistent with CreateMarshaler's null result.
         /// </summary>

@@ -2,7 +2,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 {
     /// <summary>
     /// ABI-side marshaling helpers for CoreWebView2WebMessageReceivedEventArgs. Both factory
-    /// methods read the interface id from bp.sw(), and each call builds a new Guid from it.
+    /// methods read the interface id from ByteBlocks.GetByteBlock57(), and each call builds a new Guid from it.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2WebMessageReceivedEventArgs
@@ -11,8 +11,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// No marshaler is created for a null object. The result is null, and GetAbi turns that
         /// into zero.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(bp.sw()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(bp.sw()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock57()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock57()), true);
         /// <summary>
         /// Null maps to zero here, so a missing reference reaches native code as a null pointer.
         /// </summary>
@@ -48,5 +48,31 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
         public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    /// <summary>
+    /// Native calls on the web message interface. TryGetWebMessageAsString is its first method,
+    /// the slot after IInspectable's six.
+    /// </summary>
+    internal static unsafe class ICoreWebView2WebMessageReceivedEventArgsMethods
+    {
+        /// <summary>
+        /// A failing HRESULT is thrown as an exception; the returned HSTRING is freed either way.
+        /// </summary>
+        public static string TryGetWebMessageAsString(global::WinRT.IObjectReference _obj)
+        {
+            nint thisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)thisPtr)[6](thisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 }

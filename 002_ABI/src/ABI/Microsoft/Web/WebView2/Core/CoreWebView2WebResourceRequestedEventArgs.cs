@@ -2,7 +2,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 {
     /// <summary>
     /// ABI-side marshaling helpers for CoreWebView2WebResourceRequestedEventArgs. Both factory
-    /// methods get the interface id from bp.sy(), so any change to it affects both.
+    /// methods get the interface id from ByteBlocks.GetByteBlock59(), so any change to it affects both.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2WebResourceRequestedEventArgs
@@ -10,8 +10,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// For a null argument the result is null and no marshaler exists to dispose.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(bp.sy()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(bp.sy()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock59()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock59()), true);
         /// <summary>
         /// Gives zero when the reference is null, so the native side receives a null pointer.
         /// </summary>

@@ -2,7 +2,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 {
     /// <summary>
     /// ABI-side marshaling helpers for CoreWebView2WebResourceResponse. The interface id comes from
-    /// bp.sz(), and both marshaler factories use it.
+    /// ByteBlocks.GetByteBlock60(), and both marshaler factories use it.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CoreWebView2WebResourceResponse
@@ -10,8 +10,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null response returns a null reference and creates no marshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(bp.sz()), true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(bp.sz()), true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock60()), true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock60()), true);
         /// <summary>
         /// A null reference becomes zero, so native code sees a null pointer.
         /// </summary>

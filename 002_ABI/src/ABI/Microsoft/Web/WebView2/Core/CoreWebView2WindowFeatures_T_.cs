@@ -8,8 +8,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
     public unsafe struct CoreWebView2WindowFeatures
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060")]
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Web.WebView2.Core.InterfaceIIDs.ICoreWebView2WindowFeatures_Guid) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Web.WebView2.Core.InterfaceIIDs.ICoreWebView2WindowFeatures_Guid);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock63())) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock63()));
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures.FromAbi(thisPtr);
         /// <summary>
@@ -51,7 +51,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Narrowing objRef to the ICoreWebView2 interface before storing it means ThisPtr is
         /// always that interface's pointer, which keeps identity comparison consistent.
         /// </summary>
-        internal CoreWebView2(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.InterfaceIIDs.ICoreWebView2_Guid);
+        internal CoreWebView2(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock01()));
 
         /// <summary>
         /// Two wrappers are equal when they hold the same native pointer, and null counts as
@@ -135,7 +135,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Narrowing to the key-press interface makes ThisPtr that interface's pointer, so
         /// comparisons stay stable.
         /// </summary>
-        internal CoreWebView2AcceleratorKeyPressedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.InterfaceIIDs.ICoreWebView2AcceleratorKeyPressedEventArgs_Guid);
+        internal CoreWebView2AcceleratorKeyPressedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock02()));
 
         /// <summary>
         /// Identity means the same native pointer; null compares equal only to null or to a zero
@@ -197,7 +197,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Storing only the narrowed login-request interface fixes which pointer equality and
         /// hashing use.
         /// </summary>
-        internal CoreWebView2BasicAuthenticationRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.InterfaceIIDs.ICoreWebView2BasicAuthenticationRequestedEventArgs_Guid);
+        internal CoreWebView2BasicAuthenticationRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock03()));
 
         /// <summary>
         /// Equality is decided by native pointer identity, not by comparing field values.

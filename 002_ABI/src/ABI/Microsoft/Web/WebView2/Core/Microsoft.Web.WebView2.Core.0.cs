@@ -12,11 +12,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Marshaling helpers for the environment type; a null object gives a null reference, never
         /// a marshaler.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Environment obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Environment>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(bp.rr())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Environment obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Environment>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock26())) : null;
         /// <summary>
         /// This path has no null check of its own, unlike CreateMarshaler and FromManaged.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Environment obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(bp.rr()));
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Environment obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock26()));
 
         /// <summary>
         /// The pointer is borrowed and stays valid only while the reference is alive; the caller

@@ -12,11 +12,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Marshaling helpers for the protocol event receiver; a null object yields a null
         /// reference.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceiver obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceiver>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(bp.ro())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceiver obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceiver>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock23())) : null;
         /// <summary>
         /// No null check is made here; FromManaged performs it before calling this.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceiver obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(bp.ro()));
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2DevToolsProtocolEventReceiver obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock23()));
 
         /// <summary>
         /// Returns the live pointer without adding a reference, so it is usable only while the

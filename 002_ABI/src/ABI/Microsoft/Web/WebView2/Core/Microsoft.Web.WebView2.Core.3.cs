@@ -12,11 +12,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// Marshaling helpers for the page content-loaded arguments; null input returns a null
         /// reference.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(bp.rm())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock21())) : null;
         /// <summary>
         /// This method does no null check; FromManaged applies one before calling it.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(bp.rm()));
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock21()));
 
         /// <summary>
         /// Borrowed pointer: it carries no added reference, is valid only while the reference is

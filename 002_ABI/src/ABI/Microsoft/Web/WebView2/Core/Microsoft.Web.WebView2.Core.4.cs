@@ -11,11 +11,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// Marshaling helpers for a download operation; null input gives a null reference.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2DownloadOperation obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2DownloadOperation>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(bp.rp())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2DownloadOperation obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2DownloadOperation>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock24())) : null;
         /// <summary>
         /// No null guard is applied here, unlike the other creation paths.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2DownloadOperation obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(bp.rp()));
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2DownloadOperation obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock24()));
 
         /// <summary>
         /// Returns a borrowed pointer, valid only as long as the reference lives and never released

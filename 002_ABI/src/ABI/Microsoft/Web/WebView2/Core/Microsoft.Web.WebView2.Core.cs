@@ -19,13 +19,13 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// GetAbi must accept null in return. The generic argument is the projected type here,
         /// while CreateMarshaler2 uses object; both request the same interface ID.
         /// </summary>
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ProcessExtendedInfo()), true) : null;
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock47()), true) : null;
         /// <summary>
         /// Unlike CreateMarshaler, this has no null check of its own. FromManaged and
         /// CreateMarshalerArray are the callers, and FromManaged checks for null before it gets
         /// here.
         /// </summary>
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ProcessExtendedInfo()), true);
+        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock47()), true);
         /// <summary>
         /// A null marshaler, as produced by CreateMarshaler for a null object, maps to a zero
         /// pointer instead of being passed to the helper.
@@ -96,8 +96,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// A null object yields a null reference. That reference must still go through
         /// DisposeMarshaler or GetAbi, which both accept null.
         /// </summary>
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ProcessFailedEventArgs()), true) : null;
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ProcessFailedEventArgs()), true);
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock48()), true) : null;
+        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock48()), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs.FromAbi(thisPtr);
         /// <summary>
@@ -129,8 +129,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null object yields a null reference, not a marshaler.
         /// </summary>
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ProcessInfo()), true) : null;
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ProcessInfo()), true);
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock49()), true) : null;
+        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock49()), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2ProcessInfo.FromAbi(thisPtr);
         /// <summary>
@@ -158,8 +158,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null object yields a null reference, not a marshaler.
         /// </summary>
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Profile obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Profile>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2Profile()), true) : null;
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Profile obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2Profile()), true);
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Profile obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Profile>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock50()), true) : null;
+        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Profile obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock50()), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2Profile FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2Profile.FromAbi(thisPtr);
         /// <summary>
@@ -192,8 +192,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null object yields a null reference, not a marshaler.
         /// </summary>
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ScriptDialogOpeningEventArgs()), true) : null;
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ScriptDialogOpeningEventArgs()), true);
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock51()), true) : null;
+        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock51()), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptDialogOpeningEventArgs.FromAbi(thisPtr);
         /// <summary>
@@ -221,8 +221,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null object yields a null reference, not a marshaler.
         /// </summary>
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ScriptException()), true) : null;
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ScriptException()), true);
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock52()), true) : null;
+        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock52()), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2ScriptException.FromAbi(thisPtr);
         /// <summary>
@@ -251,8 +251,8 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null object yields a null reference, not a marshaler.
         /// </summary>
-        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ServerCertificateErrorDetectedEventArgs()), true) : null;
-        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(global::ABI.WinRT.Interop.IID.IID_ICoreWebView2ServerCertificateErrorDetectedEventArgs()), true);
+        public static unsafe WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, new Guid(ByteBlocks.GetByteBlock53()), true) : null;
+        public static unsafe WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new Guid(ByteBlocks.GetByteBlock53()), true);
         public static IntPtr GetAbi(WinRT.IObjectReference value) => value is object ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs FromAbi(IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2ServerCertificateErrorDetectedEventArgs.FromAbi(thisPtr);
         /// <summary>

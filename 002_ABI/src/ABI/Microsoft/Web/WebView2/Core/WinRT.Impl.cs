@@ -15,7 +15,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2Certificate obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Certificate>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2Certificate())) : null;
+            new global::System.Guid(ByteBlocks.GetByteBlock07())) : null;
     
         /// <summary>
         /// Unlike CreateMarshaler, this passes null straight to the library instead of checking
@@ -24,7 +24,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2Certificate obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2Certificate()));
+            new global::System.Guid(ByteBlocks.GetByteBlock07()));
     
         /// <summary>
         /// A null marshaler yields a zero pointer, which native code reads as a null object. The
@@ -100,11 +100,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificate obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificate>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ClientCertificate())) : null;
+            new global::System.Guid(ByteBlocks.GetByteBlock08())) : null;
     
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificate obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ClientCertificate()));
+            new global::System.Guid(ByteBlocks.GetByteBlock08()));
     
         /// <summary>
         /// Borrowed pointer, valid while the marshaler lives. Null gives a zero pointer.
@@ -147,11 +147,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificateRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificateRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ClientCertificateRequestedEventArgs())) : null;
+            new global::System.Guid(ByteBlocks.GetByteBlock09())) : null;
     
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ClientCertificateRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ClientCertificateRequestedEventArgs()));
+            new global::System.Guid(ByteBlocks.GetByteBlock09()));
     
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -190,11 +190,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2CompositionController())) : null;
+            new global::System.Guid(ByteBlocks.GetByteBlock10())) : null;
     
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2CompositionController()));
+            new global::System.Guid(ByteBlocks.GetByteBlock10()));
     
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -232,11 +232,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ContentLoadingEventArgs())) : null;
+            new global::System.Guid(ByteBlocks.GetByteBlock11())) : null;
     
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ContentLoadingEventArgs()));
+            new global::System.Guid(ByteBlocks.GetByteBlock11()));
     
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -275,11 +275,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ContextMenuItem())) : null;
+            new global::System.Guid(ByteBlocks.GetByteBlock12())) : null;
     
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ContextMenuItem()));
+            new global::System.Guid(ByteBlocks.GetByteBlock12()));
     
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
@@ -321,11 +321,11 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ContextMenuRequestedEventArgs())) : null;
+            new global::System.Guid(ByteBlocks.GetByteBlock13())) : null;
     
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
             obj,
-            new global::System.Guid(InterfaceIds.CoreWebView2ContextMenuRequestedEventArgs()));
+            new global::System.Guid(ByteBlocks.GetByteBlock13()));
     
         public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 
