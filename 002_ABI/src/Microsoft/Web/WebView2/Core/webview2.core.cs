@@ -23,7 +23,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2CompositionController'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2CompositionController.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.FromAbi(o);
         /// <summary>
         /// Passes DerivedComposed to the base so that the base constructor stores no reference of
         /// its own. This class then keeps the only object reference, narrowed to its own interface.
@@ -120,7 +120,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs>.FromAbi(o);
         /// <summary>
         /// Has no managed subclass, so this constructor always stores its own narrowed reference.
         /// </summary>
@@ -219,7 +219,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem>.FromAbi(o);
         /// <summary>
         /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock12() returns.
         /// </summary>
@@ -301,7 +301,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs>.FromAbi(o);
         /// <summary>
         /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock13() returns.
         /// </summary>
@@ -385,7 +385,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget>.FromAbi(o);
         /// <summary>
         /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock14() returns.
         /// </summary>
@@ -469,7 +469,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2Controller'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Controller FromAbi(nint o) => o == (nint)0 ? null : global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2Controller.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Controller FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Controller>.FromAbi(o);
         /// <summary>
         /// The constructor is protected internal so that derived types in this assembly can wrap a
         /// reference directly.
