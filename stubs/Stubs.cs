@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using WinRT;
 
 internal static class Stubs
 {
@@ -29,6 +30,42 @@ internal static class Stubs
         stub_object_create(className, className.Length, iids, iids.Length);
 
     /// <summary>
+    /// A headers collection (its class id plus IIterable of IKeyValuePair&lt;String,String&gt;)
+    /// holding the pairs in order. Its iterators are CoreWebView2HttpHeadersCollectionIterator
+    /// objects that start on the first pair; the pairs answer IKeyValuePair&lt;String,String&gt;.
+    /// </summary>
+    public static nint Headers(string className, Guid classId, params KeyValuePair<string, string>[] pairs)
+    {
+        var pairId = GuidGenerator.CreateIID(typeof(KeyValuePair<string, string>));
+        const string pairName = "Windows.Foundation.Collections.IKeyValuePair`2<String, String>";
+        var natives = Array.ConvertAll(pairs, p => stub_pair_create(pairName, pairName.Length, new[] { pairId }, 1, p.Key, p.Key.Length, p.Value, p.Value.Length));
+        const string iteratorName = "Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator";
+        var iteratorIds = new[] { new Guid(ByteBlocks.GetByteBlock34()), GuidGenerator.CreateIID(typeof(IEnumerator<KeyValuePair<string, string>>)) };
+        var ids = new[] { classId, GuidGenerator.CreateIID(typeof(IEnumerable<KeyValuePair<string, string>>)) };
+        nint headers = stub_headers_create(className, className.Length, ids, ids.Length, natives, natives.Length, iteratorName, iteratorName.Length, iteratorIds, iteratorIds.Length);
+        Array.ForEach(natives, p => Marshal.Release(p));
+        return headers;
+    }
+
+    /// <summary>
+    /// A web message whose one method returns the message, or fails when the message is null.
+    /// </summary>
+    public static nint Message(string className, Guid classId, string message) =>
+        stub_message_create(className, className.Length, new[] { classId }, 1, message, message?.Length ?? 0);
+
+    /// <summary>
+    /// A shared buffer answering its class id and IClosable, which counts how often it is closed.
+    /// </summary>
+    public static nint Buffer(string className, Guid classId)
+    {
+        var ids = new[] { classId, ABI.System.IDisposableMethods.IID };
+        return stub_buffer_create(className, className.Length, ids, ids.Length);
+    }
+
+    [DllImport(Library, EntryPoint = "stub_buffer_closes")]
+    public static extern int Closes(nint buffer);
+
+    /// <summary>
     /// The number of references the native object holds now.
     /// </summary>
     [DllImport(Library, EntryPoint = "stub_object_references")]
@@ -36,4 +73,17 @@ internal static class Stubs
 
     [DllImport(Library, CharSet = CharSet.Unicode)]
     private static extern nint stub_object_create(string className, int nameLength, Guid[] iids, int iidCount);
+
+    [DllImport(Library, CharSet = CharSet.Unicode)]
+    private static extern nint stub_pair_create(string className, int nameLength, Guid[] iids, int iidCount, string key, int keyLength, string value, int valueLength);
+
+    [DllImport(Library, CharSet = CharSet.Unicode)]
+    private static extern nint stub_headers_create(string className, int nameLength, Guid[] iids, int iidCount, nint[] pairs, int pairCount,
+        string iteratorName, int iteratorNameLength, Guid[] iteratorIids, int iteratorIidCount);
+
+    [DllImport(Library, CharSet = CharSet.Unicode)]
+    private static extern nint stub_message_create(string className, int nameLength, Guid[] iids, int iidCount, string message, int messageLength);
+
+    [DllImport(Library, CharSet = CharSet.Unicode)]
+    private static extern nint stub_buffer_create(string className, int nameLength, Guid[] iids, int iidCount);
 }

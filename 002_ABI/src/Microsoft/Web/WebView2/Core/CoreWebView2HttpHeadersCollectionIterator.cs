@@ -105,13 +105,16 @@ namespace Microsoft.Web.WebView2.Core
         /// The tag argument only selects this overload by type and carries no data.
         /// </summary>
         private global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> AsInternal(InterfaceTag<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>> _) => _lazy_global__System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__string__ ?? Make__lazy_global__System_Collections_Generic_IEnumerator_global__System_Collections_Generic_KeyValuePair_string__string__();
+        private global::WinRT.IObjectReference _objRef_IEnumerator => ((global::WinRT.IWinRTObject)AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>>())).GetObjectReferenceForType(typeof(global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>).TypeHandle);
         /// <summary>
-        /// MoveNext, Reset, Dispose and Current all forward to the one shared enumerator view, so
-        /// they advance and read the same native cursor.
+        /// MoveNext, Reset, Dispose and Current all reach the native iterator through the one
+        /// shared enumerator view and its reference, so they advance and read the same native
+        /// cursor. WinRT.Runtime refuses Reset with NotSupportedException: a native iterator
+        /// cannot go back.
         /// </summary>
-        public bool MoveNext() => ((global::System.Collections.IEnumerator)AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>>())).MoveNext();
-        public void Reset() => ((global::System.Collections.IEnumerator)AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>>())).Reset();
-        public void Dispose() => ((global::System.IDisposable)AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>>())).Dispose();
+        public bool MoveNext() => global::ABI.System.Collections.Generic.IEnumeratorMethods<global::System.Collections.Generic.KeyValuePair<string, string>>.MoveNext(_objRef_IEnumerator);
+        public void Reset() => global::ABI.System.Collections.Generic.IEnumeratorMethods<global::System.Collections.Generic.KeyValuePair<string, string>>.Reset(_objRef_IEnumerator);
+        public void Dispose() => global::ABI.System.Collections.Generic.IEnumeratorMethods<global::System.Collections.Generic.KeyValuePair<string, string>>.Dispose(_objRef_IEnumerator);
         public global::System.Collections.Generic.KeyValuePair<string, string> Current => AsInternal(new InterfaceTag<global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>>>()).Current;
         /// <summary>
         /// The non-generic Current boxes the pair returned by the generic Current.
