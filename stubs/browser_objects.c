@@ -181,7 +181,7 @@ static int32_t pair_value(object *self, hstring **value) { return to_hstring(&se
 
 static void *const pair_vtable[] = {INSPECTABLE, (void *)pair_key, (void *)pair_value};
 
-/* IIterator<IKeyValuePair<String,String>>: get_Current, get_HasCurrent, MoveNext, GetMany. It
+/* IIterator<IKeyValuePair<String,String>>: get_Current, get_HasCurrent, MoveNext. It
  * starts on the first pair, as Windows Runtime iterators do. */
 
 static int32_t iterator_current(object *self, object **current)
@@ -214,21 +214,8 @@ static int32_t iterator_move_next(object *self, uint8_t *has)
     return S_OK;
 }
 
-static int32_t iterator_get_many(object *self, uint32_t capacity, object **items, uint32_t *actual)
-{
-    if (actual == NULL || (capacity && items == NULL))
-        return E_POINTER;
-    uint32_t n = 0;
-    for (; n < capacity && self->position < self->headers->pair_count; n++, self->position++) {
-        items[n] = self->headers->pairs[self->position];
-        add_ref(items[n]);
-    }
-    *actual = n;
-    return S_OK;
-}
-
 static void *const iterator_vtable[] = {INSPECTABLE, (void *)iterator_current, (void *)iterator_has_current,
-                                        (void *)iterator_move_next, (void *)iterator_get_many};
+                                        (void *)iterator_move_next};
 
 /* IIterable<IKeyValuePair<String,String>>: First, which hands out a new iterator. */
 
