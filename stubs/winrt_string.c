@@ -101,7 +101,6 @@ void *LoadLibraryExW(const uint16_t *name, void *file, uint32_t flags)
 uint32_t FormatMessageW(uint32_t flags, const void *source, uint32_t message, uint32_t language,
                         uint16_t *buffer, uint32_t size, void *arguments)
 {
-    (void)flags;
     (void)source;
     (void)message;
     (void)language;
