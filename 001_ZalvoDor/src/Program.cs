@@ -17,11 +17,11 @@ public static class Program
     {
         using ILoggerFactory factory = LoggerFactory.Create(builder => builder.AddDebug());
         WinRT.ComWrappersSupport.InitializeComWrappers();
-        Application.Start(_ =>
+        Application.Start(p =>
         {
             var context = new DispatcherQueueSynchronizationContext(DispatcherQueue.GetForCurrentThread());
             SynchronizationContext.SetSynchronizationContext(context);
-            _ = new LauncherApp(factory);
+            new LauncherApp(factory);
         });
     }
 }
