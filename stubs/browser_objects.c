@@ -132,13 +132,7 @@ static int32_t get_iids(object *self, uint32_t *count, iid **iids)
 {
     if (count == NULL || iids == NULL)
         return E_POINTER;
-    *iids = malloc((self->iid_count ? self->iid_count : 1) * sizeof(iid));
-    if (*iids == NULL)
-        return E_OUTOFMEMORY;
-    if (self->iid_count)
-        memcpy(*iids, self->iids, self->iid_count * sizeof(iid));
-    *count = self->iid_count;
-    return S_OK;
+    return copy_iids(iids, count, self->iids, self->iid_count) ? S_OK : E_OUTOFMEMORY;
 }
 
 static int32_t get_runtime_class_name(object *self, hstring **name)
