@@ -60,9 +60,9 @@ public partial class LauncherApp : Application
         {
             var position = appWindow.Position;
             // Center horizontally
-            position.X = (displayArea.WorkArea.Width - appWindow.Size.Width) / 2;
+            position.X = displayArea.WorkArea.X + (displayArea.WorkArea.Width - appWindow.Size.Width) / 2;
             // Center vertically, shifted down
-            position.Y = 100 + (displayArea.WorkArea.Height - appWindow.Size.Height) / 2;
+            position.Y = displayArea.WorkArea.Y + 100 + (displayArea.WorkArea.Height - appWindow.Size.Height) / 2;
             appWindow.Move(position);
         }
 	m_window.Activate();
