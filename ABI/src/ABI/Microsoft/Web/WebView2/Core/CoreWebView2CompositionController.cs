@@ -1,0 +1,46 @@
+namespace ABI.Microsoft.Web.WebView2.Core
+{
+    /// <summary>
+    /// Conversions for the composition controller. The rules for borrowed pointers from GetAbi and
+    /// owned pointers from FromManaged are the same as for the certificate helpers.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct CoreWebView2CompositionController
+    {
+        /// <summary>
+        /// Keeps the native reference alive until DisposeMarshaler. Null in gives null out.
+        /// </summary>
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(
+            obj,
+            new global::System.Guid(ByteBlocks.GetByteBlock10())) : null;
+    
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(
+            obj,
+            new global::System.Guid(ByteBlocks.GetByteBlock10()));
+    
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController.FromAbi(thisPtr);
+
+        /// <summary>
+        /// Ownership of the detached reference passes to the caller, who must release it with
+        /// DisposeAbi. Null maps to a zero pointer.
+        /// </summary>
+        public static global::System.IntPtr FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController obj) => obj is not null ? CreateMarshaler2(obj).Detach() : default;
+
+        public static unsafe global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.MarshalerArray CreateMarshalerArray(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.GetAbiArray(box);
+        public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.FromAbiArray(box, FromAbi);
+        /// <summary>
+        /// The caller owns one reference per element plus the buffer, released with
+        /// DisposeAbiArray.
+        /// </summary>
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static unsafe void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(global::System.IntPtr abi)  => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

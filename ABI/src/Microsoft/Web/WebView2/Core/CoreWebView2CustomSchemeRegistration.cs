@@ -1,0 +1,58 @@
+using Microsoft.Web.WebView2.Core;
+using WinRT;
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2CustomSchemeRegistration))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2CustomSchemeRegistration))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2CustomSchemeRegistration : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2CustomSchemeRegistration>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// Registration wrappers compare by the interface pointer obtained in the constructor.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		public static CoreWebView2CustomSchemeRegistration FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2CustomSchemeRegistration>.FromAbi(o);
+		internal CoreWebView2CustomSchemeRegistration(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock20()));
+		/// <summary>
+		/// Null maps to IntPtr.Zero, so two nulls compare equal.
+		/// </summary>
+		public static bool operator ==(CoreWebView2CustomSchemeRegistration o, CoreWebView2CustomSchemeRegistration @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2CustomSchemeRegistration o, CoreWebView2CustomSchemeRegistration @as) => !(o == @as);
+		public bool Equals(CoreWebView2CustomSchemeRegistration o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2CustomSchemeRegistration that && this == that;
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// Only one dictionary is published, even when several threads ask at once.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			ppv = global::System.IntPtr.Zero;
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// A non-negative HRESULT from TryAs means ppv holds the requested interface.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}

@@ -1,0 +1,60 @@
+using Microsoft.Web.WebView2.Core;
+using WinRT;
+
+namespace Microsoft.Web.WebView2.Core {
+	[global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+	[global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2DOMContentLoadedEventArgs))]
+	[global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs))]
+	[global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+	public sealed class CoreWebView2DOMContentLoadedEventArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CoreWebView2DOMContentLoadedEventArgs>
+	{
+		private readonly WinRT.IObjectReference _inner;
+		/// <summary>
+		/// Event-args wrappers compare by native pointer, so the same native args object seen
+		/// through two wrappers is equal.
+		/// </summary>
+		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+		public static CoreWebView2DOMContentLoadedEventArgs FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2DOMContentLoadedEventArgs>.FromAbi(o);
+		internal CoreWebView2DOMContentLoadedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock21()));
+		/// <summary>
+		/// Null maps to IntPtr.Zero, so two nulls compare equal.
+		/// </summary>
+		public static bool operator ==(CoreWebView2DOMContentLoadedEventArgs o, CoreWebView2DOMContentLoadedEventArgs @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2DOMContentLoadedEventArgs o, CoreWebView2DOMContentLoadedEventArgs @as) => !(o == @as);
+		public bool Equals(CoreWebView2DOMContentLoadedEventArgs o) => this == o;
+		public override bool Equals(object o) => o is CoreWebView2DOMContentLoadedEventArgs that && this == that;
+		public override int GetHashCode() => ThisPtr.GetHashCode();
+		bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+		global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+		/// <summary>
+		/// This uses the publish-once pattern. The CompareExchange loser uses the winner's
+		/// dictionary.
+		/// </summary>
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache() => global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new(), null) ?? _queryInterfaceCache;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
+		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+		private bool IsOverridableInterface(global::System.Guid o) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		{
+			ppv = global::System.IntPtr.Zero;
+			if (IsOverridableInterface(o))
+			{
+				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+			}
+			// A non-negative HRESULT means the native args object supplied the interface in ppv.
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			{
+				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+			}
+			return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+		}
+	}
+}
