@@ -11,7 +11,7 @@ namespace WinRT
         /// could throw, because an exception here fails the assembly's load.
         /// </summary>
         [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void InitalizeProjection()
+        internal static void InitializeProjection()
         {
             // Registers this assembly so the runtime can find the projected types and helpers it
             // defines when it wraps native objects.

@@ -22,7 +22,7 @@ namespace WinRT
         /// order between the two module initializers in this module.
         /// </summary>
         [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void InitalizeProjectionTypes()
+        internal static void InitializeProjectionTypes()
         {
             global::WinRT.ComWrappersSupport.RegisterProjectionTypeBaseTypeMapping(TypeNameToBaseTypeNameMapping);
         }
