@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Aot", "IL2092:DynamicallyAccessedMembers", Justification = "The AsInternal(InspectableInfo) method won't actually be called.")]
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2 FromAbi(nint o) => o == default ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2 FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2>.FromAbi(thisPtr);
         /// <summary>
         /// Narrowing objRef to the ICoreWebView2 interface before storing it means ThisPtr is
         /// always that interface's pointer, which keeps identity comparison consistent.
@@ -28,8 +28,8 @@ namespace Microsoft.Web.WebView2.Core
         /// Two wrappers are equal when they hold the same native pointer, and null counts as
         /// pointer zero, so two nulls compare equal.
         /// </summary>
-        public static bool operator ==(CoreWebView2 o, CoreWebView2 other) => (o?.ThisPtr ?? default) == (other?.ThisPtr ?? default);
-        public static bool operator !=(CoreWebView2 o, CoreWebView2 other) => !(o == other);
+        public static bool operator ==(CoreWebView2 x, CoreWebView2 y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(CoreWebView2 x, CoreWebView2 y) => !(x == y);
         public bool Equals(CoreWebView2 o) => this == o;
         public override bool Equals(object o) => o is CoreWebView2 that && this == that;
         /// <summary>

@@ -13,7 +13,7 @@ namespace Microsoft.Web.WebView2.Core
         private readonly global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Aot", "IL2092:DynamicallyAccessedMembers", Justification = "The AsInternal(InspectableInfo) method won't actually be called.")]
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs FromAbi(nint o) => o == default ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2AcceleratorKeyPressedEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// Narrowing to the key-press interface makes ThisPtr that interface's pointer, so
         /// comparisons stay stable.
@@ -24,8 +24,8 @@ namespace Microsoft.Web.WebView2.Core
         /// Identity means the same native pointer; null compares equal only to null or to a zero
         /// pointer.
         /// </summary>
-        public static bool operator ==(CoreWebView2AcceleratorKeyPressedEventArgs o, CoreWebView2AcceleratorKeyPressedEventArgs other) => (o?.ThisPtr ?? default) == (other?.ThisPtr ?? default);
-        public static bool operator !=(CoreWebView2AcceleratorKeyPressedEventArgs o, CoreWebView2AcceleratorKeyPressedEventArgs other) => !(o == other);
+        public static bool operator ==(CoreWebView2AcceleratorKeyPressedEventArgs x, CoreWebView2AcceleratorKeyPressedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(CoreWebView2AcceleratorKeyPressedEventArgs x, CoreWebView2AcceleratorKeyPressedEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2AcceleratorKeyPressedEventArgs o) => this == o;
         public override bool Equals(object o) => o is CoreWebView2AcceleratorKeyPressedEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();

@@ -12,7 +12,7 @@ namespace Microsoft.Web.WebView2.Core
         private readonly global::WinRT.IObjectReference _inner;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Aot", "IL2092:DynamicallyAccessedMembers", Justification = "The AsInternal(InspectableInfo) method won't actually be called.")]
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs FromAbi(nint o) => o == default ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2BasicAuthenticationRequestedEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// Storing only the narrowed login-request interface fixes which pointer equality and
         /// hashing use.
@@ -22,8 +22,8 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Equality is decided by native pointer identity, not by comparing field values.
         /// </summary>
-        public static bool operator ==(CoreWebView2BasicAuthenticationRequestedEventArgs o, CoreWebView2BasicAuthenticationRequestedEventArgs other) => (o?.ThisPtr ?? default) == (other?.ThisPtr ?? default);
-        public static bool operator !=(CoreWebView2BasicAuthenticationRequestedEventArgs o, CoreWebView2BasicAuthenticationRequestedEventArgs other) => !(o == other);
+        public static bool operator ==(CoreWebView2BasicAuthenticationRequestedEventArgs x, CoreWebView2BasicAuthenticationRequestedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(CoreWebView2BasicAuthenticationRequestedEventArgs x, CoreWebView2BasicAuthenticationRequestedEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2BasicAuthenticationRequestedEventArgs o) => this == o;
         public override bool Equals(object o) => o is CoreWebView2BasicAuthenticationRequestedEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();

@@ -28,13 +28,13 @@ namespace Microsoft.Web.WebView2.Core
         /// A zero pointer maps to null without calling the marshaler. Any other pointer is passed
         /// to it and the result is cast to this type.
         /// </summary>
-        public static CoreWebView2BasicAuthenticationResponse FromAbi(global::System.IntPtr o)
+        public static CoreWebView2BasicAuthenticationResponse FromAbi(global::System.IntPtr thisPtr)
         {
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
-            return (CoreWebView2BasicAuthenticationResponse)global::WinRT.MarshalInspectable<CoreWebView2BasicAuthenticationResponse>.FromAbi(o);
+            return (CoreWebView2BasicAuthenticationResponse)global::WinRT.MarshalInspectable<CoreWebView2BasicAuthenticationResponse>.FromAbi(thisPtr);
         }
 
         /// <summary>
@@ -48,12 +48,12 @@ namespace Microsoft.Web.WebView2.Core
         /// over the same native interface compare equal. A null operand counts as pointer zero, so
         /// two nulls are equal and null never equals a live wrapper.
         /// </summary>
-        public static bool operator ==(CoreWebView2BasicAuthenticationResponse o, CoreWebView2BasicAuthenticationResponse @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(CoreWebView2BasicAuthenticationResponse x, CoreWebView2BasicAuthenticationResponse y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
         /// <summary>
         /// Defined as the negation of ==, so null handling matches it.
         /// </summary>
-        public static bool operator !=(CoreWebView2BasicAuthenticationResponse o, CoreWebView2BasicAuthenticationResponse @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2BasicAuthenticationResponse x, CoreWebView2BasicAuthenticationResponse y) => !(x == y);
 
         public bool Equals(CoreWebView2BasicAuthenticationResponse o) => this == o;
 
@@ -112,28 +112,28 @@ namespace Microsoft.Web.WebView2.Core
         /// Always false; the result is discarded in GetInterface, so no IID is treated as
         /// overridable.
         /// </summary>
-        private bool IsOverridableInterface(in global::System.Guid o) => false;
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         /// <summary>
         /// Answers the runtime's interface requests by forwarding them to the wrapped native
         /// object. Any IID the native object supports is handed back directly.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // Cleared first so every NotHandled return leaves the out pointer at zero.
             ppv = global::System.IntPtr.Zero;
-            _ = IsOverridableInterface(in o);
+            _ = IsOverridableInterface(in iid);
 
             // IInspectable is left unhandled so the runtime supplies its own implementation
             // instead of the native object's.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             // A non-negative HRESULT means success; ppv then holds the native object's pointer for
             // the requested IID.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

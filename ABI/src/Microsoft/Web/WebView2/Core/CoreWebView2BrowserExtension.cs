@@ -28,13 +28,13 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer yields null; any other pointer goes through the marshaler.
         /// </summary>
-        public static CoreWebView2BrowserExtension FromAbi(global::System.IntPtr o)
+        public static CoreWebView2BrowserExtension FromAbi(global::System.IntPtr thisPtr)
         {
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
-            return (CoreWebView2BrowserExtension)global::WinRT.MarshalInspectable<CoreWebView2BrowserExtension>.FromAbi(o);
+            return (CoreWebView2BrowserExtension)global::WinRT.MarshalInspectable<CoreWebView2BrowserExtension>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2BrowserExtension(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock05()));
@@ -43,9 +43,9 @@ namespace Microsoft.Web.WebView2.Core
         /// Compares native pointers, with null treated as zero, so distinct wrappers over one
         /// native object are equal.
         /// </summary>
-        public static bool operator ==(CoreWebView2BrowserExtension o, CoreWebView2BrowserExtension @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(CoreWebView2BrowserExtension x, CoreWebView2BrowserExtension y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
-        public static bool operator !=(CoreWebView2BrowserExtension o, CoreWebView2BrowserExtension @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2BrowserExtension x, CoreWebView2BrowserExtension y) => !(x == y);
 
         public bool Equals(CoreWebView2BrowserExtension o) => this == o;
 
@@ -86,23 +86,23 @@ namespace Microsoft.Web.WebView2.Core
 
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
-        private bool IsOverridableInterface(in global::System.Guid o) => false;
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         /// <summary>
         /// Forwards every IID except IInspectable to the native object. ppv stays zero whenever the
         /// result is NotHandled.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = global::System.IntPtr.Zero;
-            _ = IsOverridableInterface(in o);
+            _ = IsOverridableInterface(in iid);
 
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -27,13 +27,13 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer yields null; any other pointer goes through the marshaler.
         /// </summary>
-        public static CoreWebView2ClientCertificate FromAbi(global::System.IntPtr o)
+        public static CoreWebView2ClientCertificate FromAbi(global::System.IntPtr thisPtr)
         {
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
-            return (CoreWebView2ClientCertificate)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificate>.FromAbi(o);
+            return (CoreWebView2ClientCertificate)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificate>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2ClientCertificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock08()));
@@ -41,9 +41,9 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Pointer equality with null as zero.
         /// </summary>
-        public static bool operator ==(CoreWebView2ClientCertificate o, CoreWebView2ClientCertificate @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(CoreWebView2ClientCertificate x, CoreWebView2ClientCertificate y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
-        public static bool operator !=(CoreWebView2ClientCertificate o, CoreWebView2ClientCertificate @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2ClientCertificate x, CoreWebView2ClientCertificate y) => !(x == y);
 
         public bool Equals(CoreWebView2ClientCertificate o) => this == o;
 
@@ -81,22 +81,22 @@ namespace Microsoft.Web.WebView2.Core
 
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
-        private bool IsOverridableInterface(in global::System.Guid o) => false;
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         /// <summary>
         /// Forwards non-IInspectable IIDs to the native object and leaves ppv zero on failure.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = global::System.IntPtr.Zero;
-            _ = IsOverridableInterface(in o);
+            _ = IsOverridableInterface(in iid);
 
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

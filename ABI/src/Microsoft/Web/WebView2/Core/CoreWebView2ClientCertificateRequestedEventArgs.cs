@@ -27,13 +27,13 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer yields null; any other pointer goes through the marshaler.
         /// </summary>
-        public static CoreWebView2ClientCertificateRequestedEventArgs FromAbi(global::System.IntPtr o)
+        public static CoreWebView2ClientCertificateRequestedEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
-            return (CoreWebView2ClientCertificateRequestedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificateRequestedEventArgs>.FromAbi(o);
+            return (CoreWebView2ClientCertificateRequestedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificateRequestedEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2ClientCertificateRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock09()));
@@ -42,9 +42,9 @@ namespace Microsoft.Web.WebView2.Core
         /// Pointer equality with null as zero, so two wrappers of the same native arguments are
         /// equal.
         /// </summary>
-        public static bool operator ==(CoreWebView2ClientCertificateRequestedEventArgs o, CoreWebView2ClientCertificateRequestedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator ==(CoreWebView2ClientCertificateRequestedEventArgs x, CoreWebView2ClientCertificateRequestedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
 
-        public static bool operator !=(CoreWebView2ClientCertificateRequestedEventArgs o, CoreWebView2ClientCertificateRequestedEventArgs @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2ClientCertificateRequestedEventArgs x, CoreWebView2ClientCertificateRequestedEventArgs y) => !(x == y);
 
         public bool Equals(CoreWebView2ClientCertificateRequestedEventArgs o) => this == o;
 
@@ -85,23 +85,23 @@ namespace Microsoft.Web.WebView2.Core
 
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
 
-        private bool IsOverridableInterface(in global::System.Guid o) => false;
+        private bool IsOverridableInterface(in global::System.Guid iid) => false;
 
         /// <summary>
         /// IInspectable is left to the runtime; other IIDs are forwarded to the native object, with
         /// ppv zero whenever the result is NotHandled.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = global::System.IntPtr.Zero;
-            _ = IsOverridableInterface(in o);
+            _ = IsOverridableInterface(in iid);
 
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -23,7 +23,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2CompositionController'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.FromAbi(thisPtr);
         /// <summary>
         /// Passes DerivedComposed to the base so that the base constructor stores no reference of
         /// its own. This class then keeps the only object reference, narrowed to its own interface.
@@ -39,10 +39,10 @@ namespace Microsoft.Web.WebView2.Core
         /// managed instances. A null operand counts as pointer zero, so two nulls are equal and
         /// null never equals a live wrapper.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController o, global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController @as) => ((o is null) ? (nint)0 : o.ThisPtr) == ((@as is null) ? (nint)0 : @as.ThisPtr);
-        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController o, global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController @as) => !(o == @as);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController x, global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController x, global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController o) => this == o;
-        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController @as && this == @as;
+        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController that && this == that;
         /// <summary>
         /// The hash comes from the same pointer that equality uses, so equal wrappers always hash
         /// alike and can share a dictionary key.
@@ -64,9 +64,9 @@ namespace Microsoft.Web.WebView2.Core
         /// Keeps the base rule, so the base class's answer decides which interfaces this wrapper
         /// declines to resolve.
         /// </summary>
-        protected override bool IsOverridableInterface(global::System.Guid o)
+        protected override bool IsOverridableInterface(global::System.Guid iid)
         {
-            return base.IsOverridableInterface(o);
+            return base.IsOverridableInterface(iid);
         }
 
         /// <summary>
@@ -74,20 +74,20 @@ namespace Microsoft.Web.WebView2.Core
         /// as NotHandled so the runtime falls back to its default handling. Any other identifier is
         /// forwarded to the native object.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             // The out value must be assigned on every path. It stays zero whenever NotHandled is
             // returned.
-            @as = default;
+            ppv = default;
             // Both checks are made before the native call, so a declined identifier is never
             // passed to the native object.
-            if (IsOverridableInterface(o) || global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            // A non-negative result means the native query succeeded and @as holds the interface
+            // A non-negative result means the native query succeeded and ppv holds the interface
             // pointer. A negative result leaves the query NotHandled.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

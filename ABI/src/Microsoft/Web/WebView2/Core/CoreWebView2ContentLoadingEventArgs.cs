@@ -27,7 +27,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// Has no managed subclass, so this constructor always stores its own narrowed reference.
         /// </summary>
@@ -39,10 +39,10 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Pointer-identity equality, with null treated as pointer zero.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs o, global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs @as) => ((o is null) ? (nint)0 : o.ThisPtr) == ((@as is null) ? (nint)0 : @as.ThisPtr);
-        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs o, global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs @as) => !(o == @as);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs o) => this == o;
-        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs @as && this == @as;
+        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
@@ -77,7 +77,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// No interface is overridable in this sealed type.
         /// </summary>
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;
         }
@@ -86,18 +86,18 @@ namespace Microsoft.Web.WebView2.Core
         /// The IInspectable query is left to the runtime. Every other identifier goes to the native
         /// object.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            @as = default;
+            ppv = default;
             // The result is discarded because the method always returns false here.
-            IsOverridableInterface(o);
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            IsOverridableInterface(iid);
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // Succeeds only when the native object supports the requested identifier. A failure
             // code is reported as NotHandled.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -23,7 +23,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock12() returns.
         /// </summary>
@@ -34,10 +34,10 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Equality follows the native pointer, so two wrappers of one native object compare equal.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem o, global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem @as) => ((o is null) ? (nint)0 : o.ThisPtr) == ((@as is null) ? (nint)0 : @as.ThisPtr);
-        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem o, global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem @as) => !(o == @as);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem o) => this == o;
-        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem @as && this == @as;
+        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuItem that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
 
@@ -60,7 +60,7 @@ namespace Microsoft.Web.WebView2.Core
         }
 
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;
         }
@@ -68,15 +68,15 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// The IInspectable query is declined. Everything else is answered by the native object.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            @as = default;
-            IsOverridableInterface(o);
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            ppv = default;
+            IsOverridableInterface(iid);
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

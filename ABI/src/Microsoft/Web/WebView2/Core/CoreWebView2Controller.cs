@@ -24,7 +24,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2Controller'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Controller FromAbi(nint o) => o == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Controller>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Controller FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Controller>.FromAbi(thisPtr);
         /// <summary>
         /// The constructor is protected internal so that derived types in this assembly can wrap a
         /// reference directly.
@@ -38,10 +38,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Compares through ThisPtr, so a derived instance whose _inner is null here is still
         /// compared by its real native pointer.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller o, global::Microsoft.Web.WebView2.Core.CoreWebView2Controller @as) => ((o is null) ? (nint)0 : o.ThisPtr) == ((@as is null) ? (nint)0 : @as.ThisPtr);
-        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller o, global::Microsoft.Web.WebView2.Core.CoreWebView2Controller @as) => !(o == @as);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller x, global::Microsoft.Web.WebView2.Core.CoreWebView2Controller y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller x, global::Microsoft.Web.WebView2.Core.CoreWebView2Controller y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller o) => this == o;
-        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2Controller @as && this == @as;
+        public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2Controller that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         /// <summary>
         /// Used only by derived wrappers. It leaves _inner and both caches unset here, because the
@@ -74,23 +74,23 @@ namespace Microsoft.Web.WebView2.Core
         /// Virtual so that subclasses can mark identifiers which this wrapper must not resolve
         /// natively. The base marks none.
         /// </summary>
-        protected virtual bool IsOverridableInterface(global::System.Guid o)
+        protected virtual bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;
         }
 
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            @as = default;
+            ppv = default;
             // The virtual check runs first, so a subclass can keep an interface from reaching the
             // native object.
-            if (IsOverridableInterface(o) || global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // Uses the interface view of NativeObject, so a derived instance queries its own
             // reference rather than the null base field.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

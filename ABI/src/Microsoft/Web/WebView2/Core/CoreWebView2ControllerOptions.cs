@@ -19,7 +19,7 @@ namespace Microsoft.Web.WebView2.Core {
 		/// A zero pointer becomes null without reaching the marshaler. Any other pointer is handed
 		/// to MarshalInspectable to get or create the managed wrapper.
 		/// </summary>
-		public static CoreWebView2ControllerOptions FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2ControllerOptions>.FromAbi(o);
+		public static CoreWebView2ControllerOptions FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2ControllerOptions>.FromAbi(thisPtr);
 		/// <summary>
 		/// The stored reference is the one As returns for this class's default interface, not
 		/// objRef itself. All later calls and pointer comparisons go through that reference.
@@ -29,8 +29,8 @@ namespace Microsoft.Web.WebView2.Core {
 		/// A null operand maps to IntPtr.Zero, so two nulls compare equal. A null never equals a
 		/// live wrapper, whose pointer is non-zero.
 		/// </summary>
-		public static bool operator ==(CoreWebView2ControllerOptions o, CoreWebView2ControllerOptions @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
-		public static bool operator !=(CoreWebView2ControllerOptions o, CoreWebView2ControllerOptions @as) => !(o == @as);
+		public static bool operator ==(CoreWebView2ControllerOptions x, CoreWebView2ControllerOptions y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2ControllerOptions x, CoreWebView2ControllerOptions y) => !(x == y);
 		public bool Equals(CoreWebView2ControllerOptions o) => this == o;
 		public override bool Equals(object o) => o is CoreWebView2ControllerOptions that && this == that;
 		/// <summary>
@@ -64,27 +64,27 @@ namespace Microsoft.Web.WebView2.Core {
 		/// </summary>
 		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
 		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-		private bool IsOverridableInterface(global::System.Guid o) => false;
-		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		private bool IsOverridableInterface(global::System.Guid iid) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
 		{
 			// ppv is cleared first, so every NotHandled path returns a zero pointer.
 			ppv = global::System.IntPtr.Zero;
 			// This is always false because the class is sealed, so no interface request is ever
 			// deferred to a subclass.
-			if (IsOverridableInterface(o))
+			if (IsOverridableInterface(iid))
 			{
 				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 			}
 			// IInspectable is left to the runtime's own handling rather than answered from the
 			// wrapped native object.
-			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
 			{
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 			}
 			// TryAs returns an HRESULT, where zero or positive means success. On success ppv holds
 			// the native object's interface pointer, and the request is answered as Handled.
-			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
 			{
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
 			}

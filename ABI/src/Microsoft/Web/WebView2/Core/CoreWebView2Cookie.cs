@@ -14,13 +14,13 @@ namespace Microsoft.Web.WebView2.Core {
 		/// cookie are equal even when they are distinct managed objects.
 		/// </summary>
 		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-		public static CoreWebView2Cookie FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2Cookie>.FromAbi(o);
+		public static CoreWebView2Cookie FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2Cookie>.FromAbi(thisPtr);
 		internal CoreWebView2Cookie(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock18()));
 		/// <summary>
 		/// Nulls map to IntPtr.Zero, so null == null is true and null never equals a live cookie.
 		/// </summary>
-		public static bool operator ==(CoreWebView2Cookie o, CoreWebView2Cookie @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
-		public static bool operator !=(CoreWebView2Cookie o, CoreWebView2Cookie @as) => !(o == @as);
+		public static bool operator ==(CoreWebView2Cookie x, CoreWebView2Cookie y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2Cookie x, CoreWebView2Cookie y) => !(x == y);
 		public bool Equals(CoreWebView2Cookie o) => this == o;
 		public override bool Equals(object o) => o is CoreWebView2Cookie that && this == that;
 		public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -36,22 +36,22 @@ namespace Microsoft.Web.WebView2.Core {
 		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
 		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-		private bool IsOverridableInterface(global::System.Guid o) => false;
-		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		private bool IsOverridableInterface(global::System.Guid iid) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
 		{
 			ppv = global::System.IntPtr.Zero;
-			if (IsOverridableInterface(o))
+			if (IsOverridableInterface(iid))
 			{
 				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 			}
 			// IInspectable is left to the runtime rather than taken from the native object.
-			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
 			{
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 			}
 			// A non-negative HRESULT means success, with the interface pointer returned in ppv.
-			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
 			{
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
 			}

@@ -13,13 +13,13 @@ namespace Microsoft.Web.WebView2.Core {
 		/// Registration wrappers compare by the interface pointer obtained in the constructor.
 		/// </summary>
 		private nint ThisPtr => _inner != null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-		public static CoreWebView2CustomSchemeRegistration FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2CustomSchemeRegistration>.FromAbi(o);
+		public static CoreWebView2CustomSchemeRegistration FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<CoreWebView2CustomSchemeRegistration>.FromAbi(thisPtr);
 		internal CoreWebView2CustomSchemeRegistration(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock20()));
 		/// <summary>
 		/// Null maps to IntPtr.Zero, so two nulls compare equal.
 		/// </summary>
-		public static bool operator ==(CoreWebView2CustomSchemeRegistration o, CoreWebView2CustomSchemeRegistration @as) => (o is not null ? o.ThisPtr : global::System.IntPtr.Zero) == (@as is not null ? @as.ThisPtr : global::System.IntPtr.Zero);
-		public static bool operator !=(CoreWebView2CustomSchemeRegistration o, CoreWebView2CustomSchemeRegistration @as) => !(o == @as);
+		public static bool operator ==(CoreWebView2CustomSchemeRegistration x, CoreWebView2CustomSchemeRegistration y) => (x is not null ? x.ThisPtr : global::System.IntPtr.Zero) == (y is not null ? y.ThisPtr : global::System.IntPtr.Zero);
+		public static bool operator !=(CoreWebView2CustomSchemeRegistration x, CoreWebView2CustomSchemeRegistration y) => !(x == y);
 		public bool Equals(CoreWebView2CustomSchemeRegistration o) => this == o;
 		public override bool Equals(object o) => o is CoreWebView2CustomSchemeRegistration that && this == that;
 		public override int GetHashCode() => ThisPtr.GetHashCode();
@@ -34,21 +34,21 @@ namespace Microsoft.Web.WebView2.Core {
 		private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
 		private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() => global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new(), null) ?? _additionalTypeData;
 		global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-		private bool IsOverridableInterface(global::System.Guid o) => false;
-		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+		private bool IsOverridableInterface(global::System.Guid iid) => false;
+		global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
 		{
 			ppv = global::System.IntPtr.Zero;
-			if (IsOverridableInterface(o))
+			if (IsOverridableInterface(iid))
 			{
 				// If the implementation type isn't 'sealed', we need to virtualize the interface request as it could've been overridden.
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 			}
-			if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+			if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
 			{
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 			}
 			// A non-negative HRESULT from TryAs means ppv holds the requested interface.
-			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+			if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
 			{
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
 			}

@@ -22,7 +22,7 @@ namespace Microsoft.Web.WebView2.Core
         /// A zero native pointer gives null rather than a wrapper around nothing. Callers must
         /// therefore check for null when a native out value can be empty.
         /// </summary>
-        public static CoreWebView2DevToolsProtocolEventReceivedEventArgs FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceivedEventArgs>.FromAbi(o);
+        public static CoreWebView2DevToolsProtocolEventReceivedEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceivedEventArgs>.FromAbi(thisPtr);
         internal CoreWebView2DevToolsProtocolEventReceivedEventArgs(global::WinRT.IObjectReference objRef)
         {
             // The object reference is narrowed to this class's default interface by its IID. That
@@ -38,10 +38,10 @@ namespace Microsoft.Web.WebView2.Core
         /// instances around the same native object are equal. A null operand counts as IntPtr.Zero,
         /// so null == null is true and null never equals a live wrapper.
         /// </summary>
-        public static bool operator ==(CoreWebView2DevToolsProtocolEventReceivedEventArgs o, CoreWebView2DevToolsProtocolEventReceivedEventArgs @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(CoreWebView2DevToolsProtocolEventReceivedEventArgs o, CoreWebView2DevToolsProtocolEventReceivedEventArgs @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2DevToolsProtocolEventReceivedEventArgs x, CoreWebView2DevToolsProtocolEventReceivedEventArgs y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DevToolsProtocolEventReceivedEventArgs x, CoreWebView2DevToolsProtocolEventReceivedEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2DevToolsProtocolEventReceivedEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2DevToolsProtocolEventReceivedEventArgs @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2DevToolsProtocolEventReceivedEventArgs that && this == that;
         /// <summary>
         /// The hash comes from the same pointer that == compares, so equal wrappers always hash
         /// alike and can be used as dictionary keys.

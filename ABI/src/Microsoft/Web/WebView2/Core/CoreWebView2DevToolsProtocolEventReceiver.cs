@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private readonly global::WinRT.IObjectReference _inner;
-        public static CoreWebView2DevToolsProtocolEventReceiver FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceiver>.FromAbi(o);
+        public static CoreWebView2DevToolsProtocolEventReceiver FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceiver>.FromAbi(thisPtr);
         internal CoreWebView2DevToolsProtocolEventReceiver(global::WinRT.IObjectReference objRef)
         {
             var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock23()));
@@ -29,10 +29,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Receivers compare by native pointer. An equality check or a dictionary lookup on a
         /// receiver treats every wrapper of the same native receiver as one key.
         /// </summary>
-        public static bool operator ==(CoreWebView2DevToolsProtocolEventReceiver o, CoreWebView2DevToolsProtocolEventReceiver @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(CoreWebView2DevToolsProtocolEventReceiver o, CoreWebView2DevToolsProtocolEventReceiver @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2DevToolsProtocolEventReceiver x, CoreWebView2DevToolsProtocolEventReceiver y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DevToolsProtocolEventReceiver x, CoreWebView2DevToolsProtocolEventReceiver y) => !(x == y);
         public bool Equals(CoreWebView2DevToolsProtocolEventReceiver o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2DevToolsProtocolEventReceiver @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2DevToolsProtocolEventReceiver that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;

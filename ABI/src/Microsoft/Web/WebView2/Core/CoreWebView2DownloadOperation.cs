@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private readonly global::WinRT.IObjectReference _inner;
-        public static CoreWebView2DownloadOperation FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadOperation>.FromAbi(o);
+        public static CoreWebView2DownloadOperation FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadOperation>.FromAbi(thisPtr);
         internal CoreWebView2DownloadOperation(global::WinRT.IObjectReference objRef)
         {
             // If the object does not expose the download operation interface, this narrowing step
@@ -27,10 +27,10 @@ namespace Microsoft.Web.WebView2.Core
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        public static bool operator ==(CoreWebView2DownloadOperation o, CoreWebView2DownloadOperation @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(CoreWebView2DownloadOperation o, CoreWebView2DownloadOperation @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2DownloadOperation x, CoreWebView2DownloadOperation y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DownloadOperation x, CoreWebView2DownloadOperation y) => !(x == y);
         public bool Equals(CoreWebView2DownloadOperation o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2DownloadOperation @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2DownloadOperation that && this == that;
         /// <summary>
         /// The hash stays stable for as long as _inner holds the same native pointer, and _inner is
         /// readonly, so it never changes after construction.

@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private readonly global::WinRT.IObjectReference _inner;
-        public static CoreWebView2DownloadStartingEventArgs FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadStartingEventArgs>.FromAbi(o);
+        public static CoreWebView2DownloadStartingEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadStartingEventArgs>.FromAbi(thisPtr);
         internal CoreWebView2DownloadStartingEventArgs(global::WinRT.IObjectReference objRef)
         {
             var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock25()));
@@ -29,10 +29,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Two wrappers created for the same native args compare equal even if they were marshaled
         /// separately.
         /// </summary>
-        public static bool operator ==(CoreWebView2DownloadStartingEventArgs o, CoreWebView2DownloadStartingEventArgs @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(CoreWebView2DownloadStartingEventArgs o, CoreWebView2DownloadStartingEventArgs @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2DownloadStartingEventArgs x, CoreWebView2DownloadStartingEventArgs y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2DownloadStartingEventArgs x, CoreWebView2DownloadStartingEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2DownloadStartingEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2DownloadStartingEventArgs @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2DownloadStartingEventArgs that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;

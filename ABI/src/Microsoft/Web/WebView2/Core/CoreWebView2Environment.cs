@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private readonly global::WinRT.IObjectReference _inner;
-        public static CoreWebView2Environment FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2Environment>.FromAbi(o);
+        public static CoreWebView2Environment FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2Environment>.FromAbi(thisPtr);
         internal CoreWebView2Environment(global::WinRT.IObjectReference objRef)
         {
             // Keeping the environment interface pointer, rather than whatever pointer objRef held,
@@ -31,10 +31,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Comparing to null is true only for a null reference. A live wrapper always has a
         /// non-zero pointer from its constructor.
         /// </summary>
-        public static bool operator ==(CoreWebView2Environment o, CoreWebView2Environment @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(CoreWebView2Environment o, CoreWebView2Environment @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2Environment x, CoreWebView2Environment y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2Environment x, CoreWebView2Environment y) => !(x == y);
         public bool Equals(CoreWebView2Environment o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2Environment @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2Environment that && this == that;
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;

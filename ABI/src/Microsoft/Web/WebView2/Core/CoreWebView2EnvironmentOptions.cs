@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private readonly global::WinRT.IObjectReference _inner;
-        public static CoreWebView2EnvironmentOptions FromAbi(global::System.IntPtr o) => (o == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2EnvironmentOptions>.FromAbi(o);
+        public static CoreWebView2EnvironmentOptions FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2EnvironmentOptions>.FromAbi(thisPtr);
         internal CoreWebView2EnvironmentOptions(global::WinRT.IObjectReference objRef)
         {
             // The narrowed reference is what all later calls and comparisons use. The original
@@ -27,10 +27,10 @@ namespace Microsoft.Web.WebView2.Core
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        public static bool operator ==(CoreWebView2EnvironmentOptions o, CoreWebView2EnvironmentOptions @as) => (o?.ThisPtr ?? IntPtr.Zero) == (@as?.ThisPtr ?? IntPtr.Zero);
-        public static bool operator !=(CoreWebView2EnvironmentOptions o, CoreWebView2EnvironmentOptions @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2EnvironmentOptions x, CoreWebView2EnvironmentOptions y) => (x?.ThisPtr ?? IntPtr.Zero) == (y?.ThisPtr ?? IntPtr.Zero);
+        public static bool operator !=(CoreWebView2EnvironmentOptions x, CoreWebView2EnvironmentOptions y) => !(x == y);
         public bool Equals(CoreWebView2EnvironmentOptions o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2EnvironmentOptions @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2EnvironmentOptions that && this == that;
         /// <summary>
         /// The hash agrees with ==, so options wrappers can serve as keys in hashed collections.
         /// </summary>

@@ -21,7 +21,7 @@ namespace Microsoft.Web.WebView2.Core
         /// A zero pointer maps to null rather than to a wrapper. Callers must expect null for an
         /// absent native object.
         /// </summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ExecuteScriptResult>.FromAbi(thisPtr);
 
         /// <summary>
         /// Queries the given reference for this class's default interface and keeps that reference.
@@ -34,10 +34,10 @@ namespace Microsoft.Web.WebView2.Core
         /// A null side counts as pointer zero. Two nulls are equal, and null never equals a live
         /// wrapper, whose pointer is nonzero.
         /// </summary>
-        public static bool operator ==(CoreWebView2ExecuteScriptResult o, CoreWebView2ExecuteScriptResult @as) => ((o is null) ? global::System.IntPtr.Zero : o.ThisPtr) == ((@as is null) ? global::System.IntPtr.Zero : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2ExecuteScriptResult o, CoreWebView2ExecuteScriptResult @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2ExecuteScriptResult x, CoreWebView2ExecuteScriptResult y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(CoreWebView2ExecuteScriptResult x, CoreWebView2ExecuteScriptResult y) => !(x == y);
         public bool Equals(CoreWebView2ExecuteScriptResult o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2ExecuteScriptResult @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2ExecuteScriptResult that && this == that;
         /// <summary>
         /// Hashes the same pointer that == compares, so equal wrappers land in the same bucket.
         /// </summary>
@@ -67,25 +67,25 @@ namespace Microsoft.Web.WebView2.Core
             return _additionalTypeData;
         }
 
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
             => false;
         /// <summary>
         /// Answers COM interface queries made on this managed object by forwarding them to the
         /// wrapped native object.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            @as = global::System.IntPtr.Zero;
-            IsOverridableInterface(o);
+            ppv = global::System.IntPtr.Zero;
+            IsOverridableInterface(iid);
             // IInspectable is left to the runtime's default handling instead of being forwarded to
             // the native object.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            // A non-negative HRESULT means the native object supports the interface, and @as
+            // A non-negative HRESULT means the native object supports the interface, and ppv
             // carries its pointer.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

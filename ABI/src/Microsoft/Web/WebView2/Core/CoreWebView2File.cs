@@ -20,7 +20,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer yields null instead of a wrapper.
         /// </summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2File FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2File>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2File FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2File>.FromAbi(thisPtr);
 
         /// <summary>
         /// Keeps the default-interface reference so all wrappers of one native file share a pointer
@@ -31,10 +31,10 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null is treated as pointer zero. Both null gives true, and one null gives false.
         /// </summary>
-        public static bool operator ==(CoreWebView2File o, CoreWebView2File @as) => ((o is null) ? global::System.IntPtr.Zero : o.ThisPtr) == ((@as is null) ? global::System.IntPtr.Zero : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2File o, CoreWebView2File @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2File x, CoreWebView2File y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(CoreWebView2File x, CoreWebView2File y) => !(x == y);
         public bool Equals(CoreWebView2File o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2File @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2File that && this == that;
         /// <summary>
         /// Consistent with ==, because both use the same pointer.
         /// </summary>
@@ -62,22 +62,22 @@ namespace Microsoft.Web.WebView2.Core
             return _additionalTypeData;
         }
 
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
             => false;
         /// <summary>
         /// Forwards COM interface queries to the native file object.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            @as = global::System.IntPtr.Zero;
-            IsOverridableInterface(o);
+            ppv = global::System.IntPtr.Zero;
+            IsOverridableInterface(iid);
             // IInspectable is left to the runtime's default handling.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            // Success HRESULTs are non-negative, and @as then holds the interface pointer.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            // Success HRESULTs are non-negative, and ppv then holds the interface pointer.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

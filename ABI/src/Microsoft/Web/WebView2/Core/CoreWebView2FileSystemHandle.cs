@@ -18,7 +18,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer maps to null.
         /// </summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.FromAbi(thisPtr);
 
         /// <summary>
         /// Storing the default-interface reference makes wrappers of one handle share a pointer.
@@ -28,10 +28,10 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null counts as pointer zero on either side.
         /// </summary>
-        public static bool operator ==(CoreWebView2FileSystemHandle o, CoreWebView2FileSystemHandle @as) => ((o is null) ? global::System.IntPtr.Zero : o.ThisPtr) == ((@as is null) ? global::System.IntPtr.Zero : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2FileSystemHandle o, CoreWebView2FileSystemHandle @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2FileSystemHandle x, CoreWebView2FileSystemHandle y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(CoreWebView2FileSystemHandle x, CoreWebView2FileSystemHandle y) => !(x == y);
         public bool Equals(CoreWebView2FileSystemHandle o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2FileSystemHandle @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2FileSystemHandle that && this == that;
         /// <summary>
         /// Matches ==, which compares the same pointer.
         /// </summary>
@@ -58,22 +58,22 @@ namespace Microsoft.Web.WebView2.Core
             return _additionalTypeData;
         }
 
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
             => false;
         /// <summary>
         /// Forwards COM interface queries to the native handle.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            @as = global::System.IntPtr.Zero;
-            IsOverridableInterface(o);
+            ppv = global::System.IntPtr.Zero;
+            IsOverridableInterface(iid);
             // IInspectable is left to the runtime.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // Non-negative HRESULT means the interface is supported.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

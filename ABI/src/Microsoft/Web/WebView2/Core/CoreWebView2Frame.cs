@@ -18,7 +18,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer returns null, not a wrapper.
         /// </summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Frame FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Frame>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Frame FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Frame>.FromAbi(thisPtr);
 
         /// <summary>
         /// The default-interface reference gives every wrapper of one frame the same pointer.
@@ -28,10 +28,10 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null is treated as pointer zero, so null equals only null.
         /// </summary>
-        public static bool operator ==(CoreWebView2Frame o, CoreWebView2Frame @as) => ((o is null) ? global::System.IntPtr.Zero : o.ThisPtr) == ((@as is null) ? global::System.IntPtr.Zero : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2Frame o, CoreWebView2Frame @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2Frame x, CoreWebView2Frame y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(CoreWebView2Frame x, CoreWebView2Frame y) => !(x == y);
         public bool Equals(CoreWebView2Frame o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2Frame @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2Frame that && this == that;
         /// <summary>
         /// Consistent with == because both use the pointer.
         /// </summary>
@@ -58,22 +58,22 @@ namespace Microsoft.Web.WebView2.Core
             return _additionalTypeData;
         }
 
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
             => false;
         /// <summary>
         /// Forwards COM interface queries to the native frame.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            @as = global::System.IntPtr.Zero;
-            IsOverridableInterface(o);
+            ppv = global::System.IntPtr.Zero;
+            IsOverridableInterface(iid);
             // IInspectable is handled by the runtime, not forwarded.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            // Non-negative HRESULT means supported, and @as holds the pointer.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            // Non-negative HRESULT means supported, and ppv holds the pointer.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -18,7 +18,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer gives null.
         /// </summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameCreatedEventArgs>.FromAbi(thisPtr);
 
         /// <summary>
         /// Keeping the default-interface reference makes wrappers of the same arguments object
@@ -29,10 +29,10 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null is pointer zero on either side.
         /// </summary>
-        public static bool operator ==(CoreWebView2FrameCreatedEventArgs o, CoreWebView2FrameCreatedEventArgs @as) => ((o is null) ? global::System.IntPtr.Zero : o.ThisPtr) == ((@as is null) ? global::System.IntPtr.Zero : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2FrameCreatedEventArgs o, CoreWebView2FrameCreatedEventArgs @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2FrameCreatedEventArgs x, CoreWebView2FrameCreatedEventArgs y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(CoreWebView2FrameCreatedEventArgs x, CoreWebView2FrameCreatedEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2FrameCreatedEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2FrameCreatedEventArgs @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2FrameCreatedEventArgs that && this == that;
         /// <summary>
         /// Matches ==.
         /// </summary>
@@ -59,22 +59,22 @@ namespace Microsoft.Web.WebView2.Core
             return _additionalTypeData;
         }
 
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
             => false;
         /// <summary>
         /// Forwards COM interface queries to the native arguments object.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            @as = global::System.IntPtr.Zero;
-            IsOverridableInterface(o);
+            ppv = global::System.IntPtr.Zero;
+            IsOverridableInterface(iid);
             // IInspectable is left to the runtime.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
             // Non-negative HRESULT means supported.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

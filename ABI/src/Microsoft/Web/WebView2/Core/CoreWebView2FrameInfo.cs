@@ -18,7 +18,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer gives null.
         /// </summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo FromAbi(global::System.IntPtr o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo>.FromAbi(o);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo FromAbi(global::System.IntPtr thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FrameInfo>.FromAbi(thisPtr);
 
         /// <summary>
         /// The default-interface reference gives all wrappers of one native object the same
@@ -29,10 +29,10 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null counts as pointer zero, so only null equals null.
         /// </summary>
-        public static bool operator ==(CoreWebView2FrameInfo o, CoreWebView2FrameInfo @as) => ((o is null) ? global::System.IntPtr.Zero : o.ThisPtr) == ((@as is null) ? global::System.IntPtr.Zero : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2FrameInfo o, CoreWebView2FrameInfo @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2FrameInfo x, CoreWebView2FrameInfo y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
+        public static bool operator !=(CoreWebView2FrameInfo x, CoreWebView2FrameInfo y) => !(x == y);
         public bool Equals(CoreWebView2FrameInfo o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2FrameInfo @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2FrameInfo that && this == that;
         /// <summary>
         /// Consistent with ==.
         /// </summary>
@@ -59,22 +59,22 @@ namespace Microsoft.Web.WebView2.Core
             return _additionalTypeData;
         }
 
-        private bool IsOverridableInterface(global::System.Guid o)
+        private bool IsOverridableInterface(global::System.Guid iid)
             => false;
         /// <summary>
         /// Forwards COM interface queries to the native frame-details object.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            @as = global::System.IntPtr.Zero;
-            IsOverridableInterface(o);
+            ppv = global::System.IntPtr.Zero;
+            IsOverridableInterface(iid);
             // IInspectable is left to the runtime.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            // Non-negative HRESULT means supported, and @as carries the pointer.
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as) >= 0)
+            // Non-negative HRESULT means supported, and ppv carries the pointer.
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

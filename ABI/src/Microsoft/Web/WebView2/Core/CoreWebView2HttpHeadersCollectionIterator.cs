@@ -41,11 +41,11 @@ namespace Microsoft.Web.WebView2.Core
     #pragma warning restore 0420
         }
 
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator FromAbi(nint o)
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator FromAbi(nint thisPtr)
         {
             // A zero pointer maps to null instead of a wrapper, so callers can pass a native
             // out-parameter straight through.
-            return o == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator>.FromAbi(o);
+            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator>.FromAbi(thisPtr);
         }
 
         /// <summary>
@@ -59,12 +59,12 @@ namespace Microsoft.Web.WebView2.Core
         /// Equality compares native pointers, not managed references, and treats null as pointer
         /// zero, so two nulls compare equal and null never equals a live wrapper.
         /// </summary>
-        public static bool operator ==(CoreWebView2HttpHeadersCollectionIterator o, CoreWebView2HttpHeadersCollectionIterator @as) =>
-            (o is null ? (IntPtr)0 : o.ThisPtr) == (@as is null ? (IntPtr)0 : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2HttpHeadersCollectionIterator o, CoreWebView2HttpHeadersCollectionIterator @as) =>
-            !(o == @as);
+        public static bool operator ==(CoreWebView2HttpHeadersCollectionIterator x, CoreWebView2HttpHeadersCollectionIterator y) =>
+            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+        public static bool operator !=(CoreWebView2HttpHeadersCollectionIterator x, CoreWebView2HttpHeadersCollectionIterator y) =>
+            !(x == y);
         public bool Equals(CoreWebView2HttpHeadersCollectionIterator o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2HttpHeadersCollectionIterator @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2HttpHeadersCollectionIterator that && this == that;
 
         /// <summary>
         /// Hash follows the same pointer as ==, keeping equal wrappers in the same hash bucket.
@@ -122,27 +122,27 @@ namespace Microsoft.Web.WebView2.Core
         object global::System.Collections.IEnumerator.Current => Current;
 
 
-        private bool IsOverridableInterface(Guid o) { return false; }
+        private bool IsOverridableInterface(Guid iid) { return false; }
 
         /* custom interface overrides */
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
-            @as = IntPtr.Zero;
+            ppv = IntPtr.Zero;
 
             // The result is discarded, and this method always returns false, so no interface is
             // answered locally.
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
             // IInspectable is reported as not handled so the runtime falls back to its own
             // implementation instead of the native object's.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             // Any other interface request goes to the native object. A negative HRESULT means it
-            // does not support the interface and leaves @as zero from above.
-            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as);
+            // does not support the interface and leaves ppv zero from above.
+            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             return hr < 0
                 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled
                 : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;

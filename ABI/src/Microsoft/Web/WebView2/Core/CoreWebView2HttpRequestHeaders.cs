@@ -40,10 +40,10 @@ namespace Microsoft.Web.WebView2.Core
         }
         private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__ => ___objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__ ?? Make___objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__();
 
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders FromAbi(nint o)
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders FromAbi(nint thisPtr)
         {
             // A zero pointer yields null rather than a wrapper.
-            return o == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders>.FromAbi(o);
+            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders>.FromAbi(thisPtr);
         }
 
         /// <summary>
@@ -56,12 +56,12 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Compares native pointers with null as zero, so two nulls are equal.
         /// </summary>
-        public static bool operator ==(CoreWebView2HttpRequestHeaders o, CoreWebView2HttpRequestHeaders @as) =>
-            (o is null ? (IntPtr)0 : o.ThisPtr) == (@as is null ? (IntPtr)0 : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2HttpRequestHeaders o, CoreWebView2HttpRequestHeaders @as) =>
-            !(o == @as);
+        public static bool operator ==(CoreWebView2HttpRequestHeaders x, CoreWebView2HttpRequestHeaders y) =>
+            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+        public static bool operator !=(CoreWebView2HttpRequestHeaders x, CoreWebView2HttpRequestHeaders y) =>
+            !(x == y);
         public bool Equals(CoreWebView2HttpRequestHeaders o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2HttpRequestHeaders @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2HttpRequestHeaders that && this == that;
 
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
@@ -102,24 +102,24 @@ namespace Microsoft.Web.WebView2.Core
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
 
-        private bool IsOverridableInterface(Guid o) { return false; }
+        private bool IsOverridableInterface(Guid iid) { return false; }
 
         /* custom interface overrides */
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
-            @as = IntPtr.Zero;
+            ppv = IntPtr.Zero;
 
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
             // IInspectable is left to the runtime rather than forwarded to the native object.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
             // Other interfaces are forwarded to the native object. A negative HRESULT reports not
-            // handled, leaving @as zero.
-            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as);
+            // handled, leaving ppv zero.
+            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             return hr < 0
                 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled
                 : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;

@@ -39,10 +39,10 @@ namespace Microsoft.Web.WebView2.Core
         }
         private global::WinRT.IObjectReference _objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__ => ___objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__ ?? Make___objRef_global__System_Collections_Generic_IEnumerable_global__System_Collections_Generic_KeyValuePair_string__string__();
 
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders FromAbi(nint o)
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders FromAbi(nint thisPtr)
         {
             // A zero pointer maps to null.
-            return o == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders>.FromAbi(o);
+            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders>.FromAbi(thisPtr);
         }
 
         /// <summary>
@@ -56,12 +56,12 @@ namespace Microsoft.Web.WebView2.Core
         /// Pointer comparison with null as zero, so two nulls are equal and null never matches a
         /// live object.
         /// </summary>
-        public static bool operator ==(CoreWebView2HttpResponseHeaders o, CoreWebView2HttpResponseHeaders @as) =>
-            (o is null ? (IntPtr)0 : o.ThisPtr) == (@as is null ? (IntPtr)0 : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2HttpResponseHeaders o, CoreWebView2HttpResponseHeaders @as) =>
-            !(o == @as);
+        public static bool operator ==(CoreWebView2HttpResponseHeaders x, CoreWebView2HttpResponseHeaders y) =>
+            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+        public static bool operator !=(CoreWebView2HttpResponseHeaders x, CoreWebView2HttpResponseHeaders y) =>
+            !(x == y);
         public bool Equals(CoreWebView2HttpResponseHeaders o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2HttpResponseHeaders @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2HttpResponseHeaders that && this == that;
 
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
@@ -101,23 +101,23 @@ namespace Microsoft.Web.WebView2.Core
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
 
 
-        private bool IsOverridableInterface(Guid o) { return false; }
+        private bool IsOverridableInterface(Guid iid) { return false; }
 
         /* custom interface overrides */
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
-            @as = IntPtr.Zero;
+            ppv = IntPtr.Zero;
 
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
             // IInspectable requests fall back to the runtime's default handling.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            // A negative HRESULT from the native object yields not handled with @as zero.
-            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as);
+            // A negative HRESULT from the native object yields not handled with ppv zero.
+            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             return hr < 0
                 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled
                 : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;

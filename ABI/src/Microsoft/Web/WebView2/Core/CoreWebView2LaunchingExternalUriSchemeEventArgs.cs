@@ -21,10 +21,10 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs FromAbi(nint o)
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs FromAbi(nint thisPtr)
         {
             // A zero pointer becomes null, not a wrapper.
-            return o == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs>.FromAbi(o);
+            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs>.FromAbi(thisPtr);
         }
 
         /// <summary>
@@ -36,12 +36,12 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Two wrappers are equal when they wrap the same native pointer, and two nulls are equal.
         /// </summary>
-        public static bool operator ==(CoreWebView2LaunchingExternalUriSchemeEventArgs o, CoreWebView2LaunchingExternalUriSchemeEventArgs @as) =>
-            (o is null ? (IntPtr)0 : o.ThisPtr) == (@as is null ? (IntPtr)0 : @as.ThisPtr);
-        public static bool operator !=(CoreWebView2LaunchingExternalUriSchemeEventArgs o, CoreWebView2LaunchingExternalUriSchemeEventArgs @as) =>
-            !(o == @as);
+        public static bool operator ==(CoreWebView2LaunchingExternalUriSchemeEventArgs x, CoreWebView2LaunchingExternalUriSchemeEventArgs y) =>
+            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+        public static bool operator !=(CoreWebView2LaunchingExternalUriSchemeEventArgs x, CoreWebView2LaunchingExternalUriSchemeEventArgs y) =>
+            !(x == y);
         public bool Equals(CoreWebView2LaunchingExternalUriSchemeEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2LaunchingExternalUriSchemeEventArgs @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2LaunchingExternalUriSchemeEventArgs that && this == that;
 
         public override int GetHashCode() => ThisPtr.GetHashCode();
 
@@ -74,24 +74,24 @@ namespace Microsoft.Web.WebView2.Core
 
 
 
-        private bool IsOverridableInterface(Guid o) { return false; }
+        private bool IsOverridableInterface(Guid iid) { return false; }
 
         /* custom interface overrides */
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid o, out nint @as)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
-            @as = IntPtr.Zero;
+            ppv = IntPtr.Zero;
 
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
             // IInspectable is handed back to the runtime instead of the native object.
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            // Unsupported interfaces, signalled by a negative HRESULT, report not handled with @as
+            // Unsupported interfaces, signalled by a negative HRESULT, report not handled with ppv
             // zero.
-            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out @as);
+            int hr = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
             return hr < 0
                 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled
                 : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;

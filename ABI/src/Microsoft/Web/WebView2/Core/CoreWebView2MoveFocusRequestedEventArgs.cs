@@ -23,18 +23,18 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Creates a <see cref="CoreWebView2MoveFocusRequestedEventArgs"/> from the specified pointer value.
         /// </summary>
-        /// <param name="o">The pointer value to create from.</param>
-        /// <returns>The <see cref="CoreWebView2MoveFocusRequestedEventArgs"/> instance for <paramref name="o"/>.</returns>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs FromAbi(global::System.IntPtr o)
+        /// <param name="thisPtr">The pointer value to create from.</param>
+        /// <returns>The <see cref="CoreWebView2MoveFocusRequestedEventArgs"/> instance for <paramref name="thisPtr"/>.</returns>
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer maps to null rather than to a wrapper, so callers must check the
             // result for null.
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
 
-            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs>.FromAbi(o);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2MoveFocusRequestedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock38())); }
@@ -42,8 +42,8 @@ namespace Microsoft.Web.WebView2.Core
         /// A null operand counts as pointer zero, so two nulls compare equal and null never equals
         /// a live wrapper.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs @as) => !(o == @as);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs y) => !(x == y);
 
         /// <inheritdoc/>
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2MoveFocusRequestedEventArgs o) => this == o;

@@ -22,18 +22,18 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Creates a <see cref="CoreWebView2NavigationCompletedEventArgs"/> from the specified pointer value.
         /// </summary>
-        /// <param name="o">The pointer value to create from.</param>
-        /// <returns>The <see cref="CoreWebView2NavigationCompletedEventArgs"/> instance for <paramref name="o"/>.</returns>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs FromAbi(global::System.IntPtr o)
+        /// <param name="thisPtr">The pointer value to create from.</param>
+        /// <returns>The <see cref="CoreWebView2NavigationCompletedEventArgs"/> instance for <paramref name="thisPtr"/>.</returns>
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A null native pointer produces a null result instead of throwing, so callers must
             // handle null.
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
 
-            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs>.FromAbi(o);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2NavigationCompletedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock39())); }
@@ -41,8 +41,8 @@ namespace Microsoft.Web.WebView2.Core
         /// Null sides are treated as pointer zero, so null equals null and null differs from any
         /// live wrapper.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs @as) => !(o == @as);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs y) => !(x == y);
 
         /// <inheritdoc/>
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs o) => this == o;

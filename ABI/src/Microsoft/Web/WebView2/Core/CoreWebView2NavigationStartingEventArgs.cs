@@ -23,17 +23,17 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Creates a <see cref="CoreWebView2NavigationStartingEventArgs"/> from the specified pointer value.
         /// </summary>
-        /// <param name="o">The pointer value to create from.</param>
-        /// <returns>The <see cref="CoreWebView2NavigationStartingEventArgs"/> instance for <paramref name="o"/>.</returns>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs FromAbi(global::System.IntPtr o)
+        /// <param name="thisPtr">The pointer value to create from.</param>
+        /// <returns>The <see cref="CoreWebView2NavigationStartingEventArgs"/> instance for <paramref name="thisPtr"/>.</returns>
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer yields null, never an empty wrapper.
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
 
-            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs>.FromAbi(o);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2NavigationStartingEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock40())); }
@@ -41,8 +41,8 @@ namespace Microsoft.Web.WebView2.Core
         /// Null on either side is read as pointer zero, so two nulls are equal and null never
         /// equals a live wrapper.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs @as) => !(o == @as);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs y) => !(x == y);
 
         /// <inheritdoc/>
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs o) => this == o;

@@ -22,25 +22,25 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Creates a <see cref="CoreWebView2NewWindowRequestedEventArgs"/> from the specified pointer value.
         /// </summary>
-        /// <param name="o">The pointer value to create from.</param>
-        /// <returns>The <see cref="CoreWebView2NewWindowRequestedEventArgs"/> instance for <paramref name="o"/>.</returns>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs FromAbi(global::System.IntPtr o)
+        /// <param name="thisPtr">The pointer value to create from.</param>
+        /// <returns>The <see cref="CoreWebView2NewWindowRequestedEventArgs"/> instance for <paramref name="thisPtr"/>.</returns>
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer returns null, so callers must expect null.
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
 
-            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs>.FromAbi(o);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2NewWindowRequestedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock41())); }
         /// <summary>
         /// Null operands become pointer zero, so null equals null but never a live wrapper.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs @as) => !(o == @as);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs y) => !(x == y);
 
         /// <inheritdoc/>
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2NewWindowRequestedEventArgs o) => this == o;

@@ -23,17 +23,17 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Creates a <see cref="CoreWebView2NonClientRegionChangedEventArgs"/> from the specified pointer value.
         /// </summary>
-        /// <param name="o">The pointer value to create from.</param>
-        /// <returns>The <see cref="CoreWebView2NonClientRegionChangedEventArgs"/> instance for <paramref name="o"/>.</returns>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs FromAbi(global::System.IntPtr o)
+        /// <param name="thisPtr">The pointer value to create from.</param>
+        /// <returns>The <see cref="CoreWebView2NonClientRegionChangedEventArgs"/> instance for <paramref name="thisPtr"/>.</returns>
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs FromAbi(global::System.IntPtr thisPtr)
         {
             // A zero pointer gives null instead of a wrapper, and callers must check for it.
-            if (o == global::System.IntPtr.Zero)
+            if (thisPtr == global::System.IntPtr.Zero)
             {
                 return null;
             }
 
-            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs>.FromAbi(o);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2NonClientRegionChangedEventArgs(global::WinRT.IObjectReference objRef) { _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock42())); }
@@ -41,8 +41,8 @@ namespace Microsoft.Web.WebView2.Core
         /// Either side being null is read as pointer zero, so null equals null and null never
         /// equals a live wrapper.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs o, Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs @as) => !(o == @as);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs x, Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs y) => !(x == y);
 
         /// <inheritdoc/>
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2NonClientRegionChangedEventArgs o) => this == o;

@@ -19,8 +19,8 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer maps to null, so callers never get a wrapper around nothing.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs FromAbi(nint o) =>
-            o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs FromAbi(nint thisPtr) =>
+            thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PermissionRequestedEventArgs>.FromAbi(thisPtr);
 
 
         internal CoreWebView2PermissionRequestedEventArgs(global::WinRT.IObjectReference objRef)
@@ -35,10 +35,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Compares native pointers, so two wrappers over one native object are equal; two nulls
         /// both become zero and compare equal.
         /// </summary>
-        public static bool operator ==(CoreWebView2PermissionRequestedEventArgs o, CoreWebView2PermissionRequestedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(CoreWebView2PermissionRequestedEventArgs o, CoreWebView2PermissionRequestedEventArgs @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2PermissionRequestedEventArgs x, CoreWebView2PermissionRequestedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CoreWebView2PermissionRequestedEventArgs x, CoreWebView2PermissionRequestedEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2PermissionRequestedEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2PermissionRequestedEventArgs @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2PermissionRequestedEventArgs that && this == that;
         /// <summary>
         /// Hashes the same pointer that equality compares, so equal wrappers always land in the
         /// same bucket.

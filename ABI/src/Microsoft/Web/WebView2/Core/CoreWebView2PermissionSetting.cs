@@ -19,8 +19,8 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Returns null for a zero pointer instead of building an empty wrapper.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting FromAbi(nint o) =>
-            o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting FromAbi(nint thisPtr) =>
+            thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PermissionSetting>.FromAbi(thisPtr);
 
 
         internal CoreWebView2PermissionSetting(global::WinRT.IObjectReference objRef)
@@ -35,10 +35,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Two settings are equal only when they share one native pointer; matching contents in
         /// separate native objects still compare unequal.
         /// </summary>
-        public static bool operator ==(CoreWebView2PermissionSetting o, CoreWebView2PermissionSetting @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(CoreWebView2PermissionSetting o, CoreWebView2PermissionSetting @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2PermissionSetting x, CoreWebView2PermissionSetting y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CoreWebView2PermissionSetting x, CoreWebView2PermissionSetting y) => !(x == y);
         public bool Equals(CoreWebView2PermissionSetting o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2PermissionSetting @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2PermissionSetting that && this == that;
         /// <summary>
         /// Kept in step with equality by hashing the identical native pointer.
         /// </summary>

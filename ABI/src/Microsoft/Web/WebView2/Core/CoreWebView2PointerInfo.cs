@@ -19,8 +19,8 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null in, null out: a zero pointer yields no wrapper.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo FromAbi(nint o) =>
-            o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo FromAbi(nint thisPtr) =>
+            thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PointerInfo>.FromAbi(thisPtr);
 
 
         internal CoreWebView2PointerInfo(global::WinRT.IObjectReference objRef)
@@ -35,10 +35,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Equality is native identity: null on either side counts as a zero pointer, so null
         /// equals null but never a live wrapper.
         /// </summary>
-        public static bool operator ==(CoreWebView2PointerInfo o, CoreWebView2PointerInfo @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(CoreWebView2PointerInfo o, CoreWebView2PointerInfo @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2PointerInfo x, CoreWebView2PointerInfo y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CoreWebView2PointerInfo x, CoreWebView2PointerInfo y) => !(x == y);
         public bool Equals(CoreWebView2PointerInfo o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2PointerInfo @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2PointerInfo that && this == that;
         /// <summary>
         /// Uses the native pointer so the hash matches the equality rule above.
         /// </summary>

@@ -18,8 +18,8 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer gives null so absent settings stay absent on the managed side.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings FromAbi(nint o) =>
-            o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings FromAbi(nint thisPtr) =>
+            thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2PrintSettings>.FromAbi(thisPtr);
 
 
         internal CoreWebView2PrintSettings(global::WinRT.IObjectReference objRef)
@@ -34,10 +34,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Equal settings values in distinct native objects are not equal here, because only the
         /// pointers are compared.
         /// </summary>
-        public static bool operator ==(CoreWebView2PrintSettings o, CoreWebView2PrintSettings @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(CoreWebView2PrintSettings o, CoreWebView2PrintSettings @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2PrintSettings x, CoreWebView2PrintSettings y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CoreWebView2PrintSettings x, CoreWebView2PrintSettings y) => !(x == y);
         public bool Equals(CoreWebView2PrintSettings o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2PrintSettings @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2PrintSettings that && this == that;
         /// <summary>
         /// Hash comes from the same pointer equality uses, keeping dictionary lookups consistent.
         /// </summary>

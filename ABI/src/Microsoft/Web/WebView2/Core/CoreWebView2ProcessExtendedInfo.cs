@@ -18,8 +18,8 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero native pointer produces null, never a wrapper with no native object behind it.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo FromAbi(nint o) =>
-            o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo FromAbi(nint thisPtr) =>
+            thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2ProcessExtendedInfo>.FromAbi(thisPtr);
 
 
         internal CoreWebView2ProcessExtendedInfo(global::WinRT.IObjectReference objRef)
@@ -34,10 +34,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Null and null compare equal since both stand for a zero pointer; otherwise only wrappers
         /// over one native object match.
         /// </summary>
-        public static bool operator ==(CoreWebView2ProcessExtendedInfo o, CoreWebView2ProcessExtendedInfo @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(CoreWebView2ProcessExtendedInfo o, CoreWebView2ProcessExtendedInfo @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2ProcessExtendedInfo x, CoreWebView2ProcessExtendedInfo y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CoreWebView2ProcessExtendedInfo x, CoreWebView2ProcessExtendedInfo y) => !(x == y);
         public bool Equals(CoreWebView2ProcessExtendedInfo o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2ProcessExtendedInfo @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2ProcessExtendedInfo that && this == that;
         /// <summary>
         /// Derived from the native pointer so it agrees with equality.
         /// </summary>

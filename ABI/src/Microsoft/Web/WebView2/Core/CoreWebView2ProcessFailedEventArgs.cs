@@ -19,8 +19,8 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Maps a zero pointer to null rather than to an empty wrapper.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs FromAbi(nint o) =>
-            o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs FromAbi(nint thisPtr) =>
+            thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs>.FromAbi(thisPtr);
 
 
         internal CoreWebView2ProcessFailedEventArgs(global::WinRT.IObjectReference objRef)
@@ -35,10 +35,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Two argument wrappers are equal exactly when their native pointers match; a null side is
         /// treated as a zero pointer.
         /// </summary>
-        public static bool operator ==(CoreWebView2ProcessFailedEventArgs o, CoreWebView2ProcessFailedEventArgs @as) => (o?.ThisPtr ?? global::System.IntPtr.Zero) == (@as?.ThisPtr ?? global::System.IntPtr.Zero);
-        public static bool operator !=(CoreWebView2ProcessFailedEventArgs o, CoreWebView2ProcessFailedEventArgs @as) => !(o == @as);
+        public static bool operator ==(CoreWebView2ProcessFailedEventArgs x, CoreWebView2ProcessFailedEventArgs y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CoreWebView2ProcessFailedEventArgs x, CoreWebView2ProcessFailedEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2ProcessFailedEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2ProcessFailedEventArgs @as && this == @as;
+        public override bool Equals(object o) => o is CoreWebView2ProcessFailedEventArgs that && this == that;
         /// <summary>
         /// Hashes the native pointer so equal wrappers always share a hash.
         /// </summary>

@@ -28,7 +28,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer maps to null rather than to a wrapper around nothing.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer FromAbi(nint o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer>.FromAbi(thisPtr);
 
 #pragma warning restore 0169
 
@@ -43,16 +43,16 @@ namespace Microsoft.Web.WebView2.Core
         /// Two nulls are equal and one null is unequal, so ThisPtr is only read when both sides are
         /// non-null.
         /// </summary>
-        public static bool operator ==(CoreWebView2SharedBuffer o, CoreWebView2SharedBuffer @as) => (o, @as) switch
+        public static bool operator ==(CoreWebView2SharedBuffer x, CoreWebView2SharedBuffer y) => (x, y) switch
         {
             (null, null) => true,
             (null, _)=> false,
             (_, null) => false,
-            (_, _) => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr)
+            (_, _) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr)
         };
-        public static bool operator !=(CoreWebView2SharedBuffer o, CoreWebView2SharedBuffer @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2SharedBuffer x, CoreWebView2SharedBuffer y) => !(x == y);
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2SharedBuffer o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2SharedBuffer @that && this == @that;
+        public override bool Equals(object o) => o is CoreWebView2SharedBuffer that && this == that;
         /// <summary>
         /// The hash comes from the same pointer that equality compares, which keeps equal wrappers
         /// in the same hash bucket.

@@ -18,7 +18,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer gives null instead of a wrapper.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs FromAbi(nint o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs>.FromAbi(thisPtr);
 
 #pragma warning restore 0169
 
@@ -32,16 +32,16 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null cases are settled first, so ThisPtr is read only on two live wrappers.
         /// </summary>
-        public static bool operator ==(CoreWebView2SourceChangedEventArgs o, CoreWebView2SourceChangedEventArgs @as) => (o, @as) switch
+        public static bool operator ==(CoreWebView2SourceChangedEventArgs x, CoreWebView2SourceChangedEventArgs y) => (x, y) switch
         {
             (null, null) => true,
             (null, _)=> false,
             (_, null) => false,
-            (_, _) => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr)
+            (_, _) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr)
         };
-        public static bool operator !=(CoreWebView2SourceChangedEventArgs o, CoreWebView2SourceChangedEventArgs @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2SourceChangedEventArgs x, CoreWebView2SourceChangedEventArgs y) => !(x == y);
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2SourceChangedEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2SourceChangedEventArgs @that && this == @that;
+        public override bool Equals(object o) => o is CoreWebView2SourceChangedEventArgs that && this == that;
         /// <summary>
         /// The hash uses the same pointer as equality, so equal wrappers hash alike.
         /// </summary>

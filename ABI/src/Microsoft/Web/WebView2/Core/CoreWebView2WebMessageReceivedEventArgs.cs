@@ -19,7 +19,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer yields null, not an empty wrapper.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs FromAbi(nint o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs>.FromAbi(thisPtr);
 
 #pragma warning restore 0169
 
@@ -34,16 +34,16 @@ namespace Microsoft.Web.WebView2.Core
         /// Both null means equal and one null means unequal; only two non-null wrappers compare
         /// pointers.
         /// </summary>
-        public static bool operator ==(CoreWebView2WebMessageReceivedEventArgs o, CoreWebView2WebMessageReceivedEventArgs @as) => (o, @as) switch
+        public static bool operator ==(CoreWebView2WebMessageReceivedEventArgs x, CoreWebView2WebMessageReceivedEventArgs y) => (x, y) switch
         {
             (null, null) => true,
             (null, _)=> false,
             (_, null) => false,
-            (_, _) => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr)
+            (_, _) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr)
         };
-        public static bool operator !=(CoreWebView2WebMessageReceivedEventArgs o, CoreWebView2WebMessageReceivedEventArgs @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2WebMessageReceivedEventArgs x, CoreWebView2WebMessageReceivedEventArgs y) => !(x == y);
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2WebMessageReceivedEventArgs @that && this == @that;
+        public override bool Equals(object o) => o is CoreWebView2WebMessageReceivedEventArgs that && this == that;
         /// <summary>
         /// Hashing the pointer keeps GetHashCode consistent with the equality operators.
         /// </summary>

@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer returns null.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequest FromAbi(nint o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequest>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequest FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequest>.FromAbi(thisPtr);
 
 #pragma warning restore 0169
 
@@ -31,16 +31,16 @@ namespace Microsoft.Web.WebView2.Core
         /// Null operands are handled before any pointer is read, so a null never dereferences
         /// ThisPtr.
         /// </summary>
-        public static bool operator ==(CoreWebView2WebResourceRequest o, CoreWebView2WebResourceRequest @as) => (o, @as) switch
+        public static bool operator ==(CoreWebView2WebResourceRequest x, CoreWebView2WebResourceRequest y) => (x, y) switch
         {
             (null, null) => true,
             (null, _)=> false,
             (_, null) => false,
-            (_, _) => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr)
+            (_, _) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr)
         };
-        public static bool operator !=(CoreWebView2WebResourceRequest o, CoreWebView2WebResourceRequest @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2WebResourceRequest x, CoreWebView2WebResourceRequest y) => !(x == y);
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequest o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2WebResourceRequest @that && this == @that;
+        public override bool Equals(object o) => o is CoreWebView2WebResourceRequest that && this == that;
         /// <summary>
         /// The pointer hash matches the equality rule.
         /// </summary>

@@ -17,7 +17,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Null comes back for a zero pointer.
         /// </summary>
-        public static Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs FromAbi(nint o) => o == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs>.FromAbi(o);
+        public static Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs>.FromAbi(thisPtr);
 
 #pragma warning restore 0169
 
@@ -31,16 +31,16 @@ namespace Microsoft.Web.WebView2.Core
         /// Null pairs are decided without touching ThisPtr; two live wrappers compare native
         /// pointers.
         /// </summary>
-        public static bool operator ==(CoreWebView2WebResourceRequestedEventArgs o, CoreWebView2WebResourceRequestedEventArgs @as) => (o, @as) switch
+        public static bool operator ==(CoreWebView2WebResourceRequestedEventArgs x, CoreWebView2WebResourceRequestedEventArgs y) => (x, y) switch
         {
             (null, null) => true,
             (null, _)=> false,
             (_, null) => false,
-            (_, _) => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr)
+            (_, _) => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr)
         };
-        public static bool operator !=(CoreWebView2WebResourceRequestedEventArgs o, CoreWebView2WebResourceRequestedEventArgs @as) => !(o == @as);
+        public static bool operator !=(CoreWebView2WebResourceRequestedEventArgs x, CoreWebView2WebResourceRequestedEventArgs y) => !(x == y);
         public bool Equals(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceRequestedEventArgs o) => this == o;
-        public override bool Equals(object o) => o is CoreWebView2WebResourceRequestedEventArgs @that && this == @that;
+        public override bool Equals(object o) => o is CoreWebView2WebResourceRequestedEventArgs that && this == that;
         /// <summary>
         /// The hash is taken from the pointer, matching equality.
         /// </summary>

@@ -33,7 +33,7 @@ namespace Microsoft.Web.WebView2.Core
         /// A zero pointer maps to null rather than to a wrapper around nothing. Any other pointer
         /// is handed to the marshaler.
         /// </summary>
-        public static CoreWebView2WebResourceResponse FromAbi(global::System.IntPtr o) => (o == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponse>.FromAbi(o);
+        public static CoreWebView2WebResourceResponse FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponse>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows objRef to the response interface when the wrapper is built, so a reference that
         /// lacks that interface fails here rather than on a later call.
@@ -43,10 +43,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Compares native pointers. A null side counts as IntPtr.Zero, so two nulls are equal and
         /// a null never equals a live wrapper.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse o, CoreWebView2WebResourceResponse @as)
-        => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse x, CoreWebView2WebResourceResponse y)
+        => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse o, CoreWebView2WebResourceResponse @as) => !(o == @as);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponse x, CoreWebView2WebResourceResponse y) => !(x == y);
         public bool Equals(CoreWebView2WebResourceResponse o) => this == o;
         public override bool Equals(object o) => o is CoreWebView2WebResourceResponse that && this == that;
         /// <summary>
@@ -65,24 +65,24 @@ namespace Microsoft.Web.WebView2.Core
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        bool IsOverridableInterface(in global::System.Guid o) => false;
+        bool IsOverridableInterface(in global::System.Guid iid) => false;
         /// <summary>
         /// IInspectable is left to the runtime's default handling. Any other IID is tried on the
         /// native object, and an HRESULT of zero or more means ppv holds the interface.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = (nint)0;
 
             // IsOverridableInterface always returns false and its result is not used here.
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -32,7 +32,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Returns null for a zero pointer. Otherwise the marshaler supplies the managed wrapper.
         /// </summary>
-        public static CoreWebView2WebResourceResponseReceivedEventArgs FromAbi(global::System.IntPtr o) => (o == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseReceivedEventArgs>.FromAbi(o);
+        public static CoreWebView2WebResourceResponseReceivedEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseReceivedEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// The As call requests the event-args interface up front, so objRef must support it or
         /// construction fails.
@@ -42,10 +42,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Null is treated as pointer zero. This gives null == null and null != live wrapper
         /// without a null dereference.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseReceivedEventArgs o, CoreWebView2WebResourceResponseReceivedEventArgs @as)
-        => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseReceivedEventArgs x, CoreWebView2WebResourceResponseReceivedEventArgs y)
+        => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseReceivedEventArgs o, CoreWebView2WebResourceResponseReceivedEventArgs @as) => !(o == @as);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseReceivedEventArgs x, CoreWebView2WebResourceResponseReceivedEventArgs y) => !(x == y);
         public bool Equals(CoreWebView2WebResourceResponseReceivedEventArgs o) => this == o;
         public override bool Equals(object o) => o is CoreWebView2WebResourceResponseReceivedEventArgs that && this == that;
         /// <summary>
@@ -65,23 +65,23 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        bool IsOverridableInterface(in global::System.Guid o) => false;
+        bool IsOverridableInterface(in global::System.Guid iid) => false;
         /// <summary>
         /// The IInspectable query is never answered here, so the runtime's own handling applies.
         /// Other IIDs succeed only when the native TryAs returns a non-negative HRESULT.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = (nint)0;
 
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -32,7 +32,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer gives null. No wrapper is created for it.
         /// </summary>
-        public static CoreWebView2WebResourceResponseView FromAbi(global::System.IntPtr o) => (o == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseView>.FromAbi(o);
+        public static CoreWebView2WebResourceResponseView FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseView>.FromAbi(thisPtr);
         /// <summary>
         /// Requests the view interface from objRef when constructed. An object that does not
         /// provide it cannot be wrapped.
@@ -42,10 +42,10 @@ namespace Microsoft.Web.WebView2.Core
         /// Each side is reduced to its native pointer, with null as zero. Equal pointers mean equal
         /// wrappers.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseView o, CoreWebView2WebResourceResponseView @as)
-        => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseView x, CoreWebView2WebResourceResponseView y)
+        => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseView o, CoreWebView2WebResourceResponseView @as) => !(o == @as);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WebResourceResponseView x, CoreWebView2WebResourceResponseView y) => !(x == y);
         public bool Equals(CoreWebView2WebResourceResponseView o) => this == o;
         public override bool Equals(object o) => o is CoreWebView2WebResourceResponseView that && this == that;
         /// <summary>
@@ -62,24 +62,24 @@ namespace Microsoft.Web.WebView2.Core
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        bool IsOverridableInterface(in global::System.Guid o) => false;
+        bool IsOverridableInterface(in global::System.Guid iid) => false;
         /// <summary>
         /// IInspectable falls through as NotHandled for the runtime to serve. Any other IID is
         /// forwarded to the native object, and ppv stays zero when that fails.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = (nint)0;
 
             // The call's result is discarded, and the method always returns false.
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }

@@ -30,7 +30,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Maps pointer zero to null. Any other pointer goes through the marshaler.
         /// </summary>
-        public static CoreWebView2WindowFeatures FromAbi(global::System.IntPtr o) => (o == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WindowFeatures>.FromAbi(o);
+        public static CoreWebView2WindowFeatures FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WindowFeatures>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows objRef to the window-features interface at construction. Failure surfaces here,
         /// not on a later member call.
@@ -40,10 +40,10 @@ namespace Microsoft.Web.WebView2.Core
         /// A null operand compares as IntPtr.Zero, so only two nulls, or two wrappers over one
         /// native object, are equal.
         /// </summary>
-        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures o, CoreWebView2WindowFeatures @as)
-        => (o is null ? global::System.IntPtr.Zero : o.ThisPtr) == (@as is null ? global::System.IntPtr.Zero : @as.ThisPtr);
+        public static bool operator ==(Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures x, CoreWebView2WindowFeatures y)
+        => (x is null ? global::System.IntPtr.Zero : x.ThisPtr) == (y is null ? global::System.IntPtr.Zero : y.ThisPtr);
 
-        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures o, CoreWebView2WindowFeatures @as) => !(o == @as);
+        public static bool operator !=(Microsoft.Web.WebView2.Core.CoreWebView2WindowFeatures x, CoreWebView2WindowFeatures y) => !(x == y);
         public bool Equals(CoreWebView2WindowFeatures o) => this == o;
         public override bool Equals(object o) => o is CoreWebView2WindowFeatures that && this == that;
         /// <summary>
@@ -60,23 +60,23 @@ namespace Microsoft.Web.WebView2.Core
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData() { global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null); return _additionalTypeData; }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        bool IsOverridableInterface(in global::System.Guid o) => false;
+        bool IsOverridableInterface(in global::System.Guid iid) => false;
         /// <summary>
         /// Leaves IInspectable to the runtime. Other interfaces are returned only when the native
         /// TryAs reports an HRESULT of zero or more.
         /// </summary>
-        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid o, out global::System.IntPtr ppv)
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
             ppv = (nint)0;
 
-            IsOverridableInterface(o);
+            IsOverridableInterface(iid);
 
-            if (global::WinRT.InterfaceIIDs.IInspectable_IID == o)
+            if (global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
 
-            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(o, out ppv) >= 0)
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
             }
