@@ -23,7 +23,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2CompositionController'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.FromAbi(thisPtr);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController>.FromAbi(thisPtr);
         /// <summary>
         /// Passes DerivedComposed to the base so that the base constructor stores no reference of
         /// its own. This class then keeps the only object reference, narrowed to its own interface.
@@ -39,7 +39,7 @@ namespace Microsoft.Web.WebView2.Core
         /// managed instances. A null operand counts as pointer zero, so two nulls are equal and
         /// null never equals a live wrapper.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController x, global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController x, global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController x, global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController o) => this == o;
         public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2CompositionController that && this == that;

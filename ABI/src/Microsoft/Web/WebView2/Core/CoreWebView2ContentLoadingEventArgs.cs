@@ -27,7 +27,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs>.FromAbi(thisPtr);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// Has no managed subclass, so this constructor always stores its own narrowed reference.
         /// </summary>
@@ -39,7 +39,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Pointer-identity equality, with null treated as pointer zero.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs o) => this == o;
         public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2ContentLoadingEventArgs that && this == that;

@@ -23,7 +23,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs>.FromAbi(thisPtr);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows the reference to the interface whose identifier ByteBlocks.GetByteBlock13() returns.
         /// </summary>
@@ -34,7 +34,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A null operand counts as pointer zero, so null == null holds.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs x, global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs o) => this == o;
         public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuRequestedEventArgs that && this == that;

@@ -24,7 +24,7 @@ namespace Microsoft.Web.WebView2.Core
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         /// <summary>Casts the given pointer to a 'Microsoft.Web.WebView2.Core.CoreWebView2Controller'.</summary>
-        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Controller FromAbi(nint thisPtr) => thisPtr == (nint)0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Controller>.FromAbi(thisPtr);
+        public static global::Microsoft.Web.WebView2.Core.CoreWebView2Controller FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2Controller>.FromAbi(thisPtr);
         /// <summary>
         /// The constructor is protected internal so that derived types in this assembly can wrap a
         /// reference directly.
@@ -38,7 +38,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Compares through ThisPtr, so a derived instance whose _inner is null here is still
         /// compared by its real native pointer.
         /// </summary>
-        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller x, global::Microsoft.Web.WebView2.Core.CoreWebView2Controller y) => ((x is null) ? (nint)0 : x.ThisPtr) == ((y is null) ? (nint)0 : y.ThisPtr);
+        public static bool operator ==(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller x, global::Microsoft.Web.WebView2.Core.CoreWebView2Controller y) => ((x is null) ? global::System.IntPtr.Zero : x.ThisPtr) == ((y is null) ? global::System.IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller x, global::Microsoft.Web.WebView2.Core.CoreWebView2Controller y) => !(x == y);
         public bool Equals(global::Microsoft.Web.WebView2.Core.CoreWebView2Controller o) => this == o;
         public override bool Equals(object o) => o is global::Microsoft.Web.WebView2.Core.CoreWebView2Controller that && this == that;

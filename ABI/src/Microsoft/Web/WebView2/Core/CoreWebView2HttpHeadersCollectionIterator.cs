@@ -60,7 +60,7 @@ namespace Microsoft.Web.WebView2.Core
         /// zero, so two nulls compare equal and null never equals a live wrapper.
         /// </summary>
         public static bool operator ==(CoreWebView2HttpHeadersCollectionIterator x, CoreWebView2HttpHeadersCollectionIterator y) =>
-            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+            (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(CoreWebView2HttpHeadersCollectionIterator x, CoreWebView2HttpHeadersCollectionIterator y) =>
             !(x == y);
         public bool Equals(CoreWebView2HttpHeadersCollectionIterator o) => this == o;

@@ -57,7 +57,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Compares native pointers with null as zero, so two nulls are equal.
         /// </summary>
         public static bool operator ==(CoreWebView2HttpRequestHeaders x, CoreWebView2HttpRequestHeaders y) =>
-            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+            (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(CoreWebView2HttpRequestHeaders x, CoreWebView2HttpRequestHeaders y) =>
             !(x == y);
         public bool Equals(CoreWebView2HttpRequestHeaders o) => this == o;

@@ -57,7 +57,7 @@ namespace Microsoft.Web.WebView2.Core
         /// live object.
         /// </summary>
         public static bool operator ==(CoreWebView2HttpResponseHeaders x, CoreWebView2HttpResponseHeaders y) =>
-            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+            (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(CoreWebView2HttpResponseHeaders x, CoreWebView2HttpResponseHeaders y) =>
             !(x == y);
         public bool Equals(CoreWebView2HttpResponseHeaders o) => this == o;

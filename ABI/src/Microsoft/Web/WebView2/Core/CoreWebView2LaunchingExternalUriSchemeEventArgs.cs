@@ -37,7 +37,7 @@ namespace Microsoft.Web.WebView2.Core
         /// Two wrappers are equal when they wrap the same native pointer, and two nulls are equal.
         /// </summary>
         public static bool operator ==(CoreWebView2LaunchingExternalUriSchemeEventArgs x, CoreWebView2LaunchingExternalUriSchemeEventArgs y) =>
-            (x is null ? (IntPtr)0 : x.ThisPtr) == (y is null ? (IntPtr)0 : y.ThisPtr);
+            (x is null ? IntPtr.Zero : x.ThisPtr) == (y is null ? IntPtr.Zero : y.ThisPtr);
         public static bool operator !=(CoreWebView2LaunchingExternalUriSchemeEventArgs x, CoreWebView2LaunchingExternalUriSchemeEventArgs y) =>
             !(x == y);
         public bool Equals(CoreWebView2LaunchingExternalUriSchemeEventArgs o) => this == o;

@@ -33,7 +33,7 @@ namespace Microsoft.Web.WebView2.Core
         /// A zero pointer maps to null rather than to a wrapper around nothing. Any other pointer
         /// is handed to the marshaler.
         /// </summary>
-        public static CoreWebView2WebResourceResponse FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponse>.FromAbi(thisPtr);
+        public static CoreWebView2WebResourceResponse FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponse>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows objRef to the response interface when the wrapper is built, so a reference that
         /// lacks that interface fails here rather than on a later call.
@@ -72,7 +72,7 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            ppv = (nint)0;
+            ppv = global::System.IntPtr.Zero;
 
             // IsOverridableInterface always returns false and its result is not used here.
             IsOverridableInterface(iid);

@@ -32,7 +32,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Returns null for a zero pointer. Otherwise the marshaler supplies the managed wrapper.
         /// </summary>
-        public static CoreWebView2WebResourceResponseReceivedEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseReceivedEventArgs>.FromAbi(thisPtr);
+        public static CoreWebView2WebResourceResponseReceivedEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseReceivedEventArgs>.FromAbi(thisPtr);
         /// <summary>
         /// The As call requests the event-args interface up front, so objRef must support it or
         /// construction fails.
@@ -72,7 +72,7 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            ppv = (nint)0;
+            ppv = global::System.IntPtr.Zero;
 
             IsOverridableInterface(iid);
 

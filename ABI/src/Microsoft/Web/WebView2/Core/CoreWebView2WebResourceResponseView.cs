@@ -32,7 +32,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// A zero pointer gives null. No wrapper is created for it.
         /// </summary>
-        public static CoreWebView2WebResourceResponseView FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseView>.FromAbi(thisPtr);
+        public static CoreWebView2WebResourceResponseView FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2WebResourceResponseView>.FromAbi(thisPtr);
         /// <summary>
         /// Requests the view interface from objRef when constructed. An object that does not
         /// provide it cannot be wrapped.
@@ -69,7 +69,7 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            ppv = (nint)0;
+            ppv = global::System.IntPtr.Zero;
 
             // The call's result is discarded, and the method always returns false.
             IsOverridableInterface(iid);

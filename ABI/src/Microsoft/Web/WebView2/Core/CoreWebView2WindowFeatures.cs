@@ -30,7 +30,7 @@ namespace Microsoft.Web.WebView2.Core
         /// <summary>
         /// Maps pointer zero to null. Any other pointer goes through the marshaler.
         /// </summary>
-        public static CoreWebView2WindowFeatures FromAbi(global::System.IntPtr thisPtr) => (thisPtr == (nint)0) ? null : global::WinRT.MarshalInspectable<CoreWebView2WindowFeatures>.FromAbi(thisPtr);
+        public static CoreWebView2WindowFeatures FromAbi(global::System.IntPtr thisPtr) => (thisPtr == global::System.IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2WindowFeatures>.FromAbi(thisPtr);
         /// <summary>
         /// Narrows objRef to the window-features interface at construction. Failure surfaces here,
         /// not on a later member call.
@@ -67,7 +67,7 @@ namespace Microsoft.Web.WebView2.Core
         /// </summary>
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out global::System.IntPtr ppv)
         {
-            ppv = (nint)0;
+            ppv = global::System.IntPtr.Zero;
 
             IsOverridableInterface(iid);
 

@@ -30,7 +30,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// on as a null native argument. The pointer returned stays valid only while the reference
         /// it came from has not been disposed.
         /// </summary>
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
+        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         /// <summary>
         /// Conversion back to managed is left entirely to the projected class's own FromAbi. This
         /// struct adds no null or ownership handling of its own on this path.
@@ -42,7 +42,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// example through DisposeAbi. Calling DisposeMarshaler on the same value as well would
         /// release it twice.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions obj) => obj is not null ? CreateMarshaler2(obj).Detach() : (nint)0;
+        public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2EnvironmentOptions obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
         /// <summary>
         /// Each element goes through CreateMarshaler2, so the elements get the same interface id
         /// and unwrap rule as single values. The returned MarshalerArray holds those per-element

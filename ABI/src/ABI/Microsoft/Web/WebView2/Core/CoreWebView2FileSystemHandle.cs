@@ -10,13 +10,13 @@ namespace ABI.Microsoft.Web.WebView2.Core
     {
         public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(ByteBlocks.GetByteBlock30()), unwrapObject: true) : null;
         public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(ByteBlocks.GetByteBlock30()), unwrapObject: true);
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
+        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle FromAbi(nint thisPtr) => global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle.FromAbi(thisPtr);
         /// <summary>
         /// The detached pointer belongs to the caller and is released through DisposeAbi. A null
         /// handle becomes zero.
         /// </summary>
-        public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => obj is not null ? CreateMarshaler2(obj).Detach() : (nint)0;
+        public static nint FromManaged(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.MarshalerArray CreateMarshalerArray(global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
         public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.GetAbiArray(box);
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle>.FromAbiArray(box, global::Microsoft.Web.WebView2.Core.CoreWebView2FileSystemHandle.FromAbi);
