@@ -26,7 +26,7 @@ namespace Microsoft.Web.WebView2.Core
 
         /// <summary>
         /// A zero pointer maps to null without calling the marshaler. Any other pointer is passed
-        /// to it and the result is cast to this type.
+        /// to it.
         /// </summary>
         public static CoreWebView2BasicAuthenticationResponse FromAbi(global::System.IntPtr thisPtr)
         {
@@ -34,7 +34,7 @@ namespace Microsoft.Web.WebView2.Core
             {
                 return null;
             }
-            return (CoreWebView2BasicAuthenticationResponse)global::WinRT.MarshalInspectable<CoreWebView2BasicAuthenticationResponse>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<CoreWebView2BasicAuthenticationResponse>.FromAbi(thisPtr);
         }
 
         /// <summary>

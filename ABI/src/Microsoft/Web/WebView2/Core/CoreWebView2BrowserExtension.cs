@@ -34,7 +34,7 @@ namespace Microsoft.Web.WebView2.Core
             {
                 return null;
             }
-            return (CoreWebView2BrowserExtension)global::WinRT.MarshalInspectable<CoreWebView2BrowserExtension>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<CoreWebView2BrowserExtension>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2BrowserExtension(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock05()));

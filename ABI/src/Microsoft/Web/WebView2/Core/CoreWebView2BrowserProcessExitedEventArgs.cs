@@ -33,7 +33,7 @@ namespace Microsoft.Web.WebView2.Core
             {
                 return null;
             }
-            return (CoreWebView2BrowserProcessExitedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2BrowserProcessExitedEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<CoreWebView2BrowserProcessExitedEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2BrowserProcessExitedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock06()));

@@ -33,7 +33,7 @@ namespace Microsoft.Web.WebView2.Core
             {
                 return null;
             }
-            return (CoreWebView2Certificate)global::WinRT.MarshalInspectable<CoreWebView2Certificate>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<CoreWebView2Certificate>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2Certificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock07()));

@@ -33,7 +33,7 @@ namespace Microsoft.Web.WebView2.Core
             {
                 return null;
             }
-            return (CoreWebView2ClientCertificate)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificate>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<CoreWebView2ClientCertificate>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2ClientCertificate(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock08()));

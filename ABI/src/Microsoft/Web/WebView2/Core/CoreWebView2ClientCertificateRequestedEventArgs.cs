@@ -33,7 +33,7 @@ namespace Microsoft.Web.WebView2.Core
             {
                 return null;
             }
-            return (CoreWebView2ClientCertificateRequestedEventArgs)global::WinRT.MarshalInspectable<CoreWebView2ClientCertificateRequestedEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<CoreWebView2ClientCertificateRequestedEventArgs>.FromAbi(thisPtr);
         }
 
         internal CoreWebView2ClientCertificateRequestedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(ByteBlocks.GetByteBlock09()));

@@ -28,8 +28,7 @@ namespace Microsoft.Web.WebView2.Core
             // The object reference is narrowed to this class's default interface by its IID. That
             // makes ThisPtr always the pointer for this one interface, so two wrappers reached
             // through different interfaces still compare on the same kind of pointer.
-            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock22()));
-            this._inner = inner;
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock22()));
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 

@@ -20,8 +20,7 @@ namespace Microsoft.Web.WebView2.Core
         public static CoreWebView2DevToolsProtocolEventReceiver FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DevToolsProtocolEventReceiver>.FromAbi(thisPtr);
         internal CoreWebView2DevToolsProtocolEventReceiver(global::WinRT.IObjectReference objRef)
         {
-            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock23()));
-            this._inner = inner;
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock23()));
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 

@@ -22,8 +22,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // If the object does not expose the download operation interface, this narrowing step
             // fails and no wrapper is built.
-            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock24()));
-            this._inner = inner;
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock24()));
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 

@@ -20,8 +20,7 @@ namespace Microsoft.Web.WebView2.Core
         public static CoreWebView2DownloadStartingEventArgs FromAbi(global::System.IntPtr thisPtr) => (thisPtr == IntPtr.Zero) ? null : global::WinRT.MarshalInspectable<CoreWebView2DownloadStartingEventArgs>.FromAbi(thisPtr);
         internal CoreWebView2DownloadStartingEventArgs(global::WinRT.IObjectReference objRef)
         {
-            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock25()));
-            this._inner = inner;
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock25()));
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 

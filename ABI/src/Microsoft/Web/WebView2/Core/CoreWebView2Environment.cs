@@ -22,8 +22,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // Keeping the environment interface pointer, rather than whatever pointer objRef held,
             // gives every wrapper of this environment the same identity.
-            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock26()));
-            this._inner = inner;
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock26()));
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 

@@ -22,8 +22,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // The narrowed reference is what all later calls and comparisons use. The original
             // objRef is not kept.
-            var inner = objRef.As(new Guid(ByteBlocks.GetByteBlock27()));
-            this._inner = inner;
+            _inner = objRef.As(new Guid(ByteBlocks.GetByteBlock27()));
         }
         private IntPtr ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 

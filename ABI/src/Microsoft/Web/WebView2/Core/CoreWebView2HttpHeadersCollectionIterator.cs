@@ -45,7 +45,7 @@ namespace Microsoft.Web.WebView2.Core
         {
             // A zero pointer maps to null instead of a wrapper, so callers can pass a native
             // out-parameter straight through.
-            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator>.FromAbi(thisPtr);
+            return thisPtr == default(nint) ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpHeadersCollectionIterator>.FromAbi(thisPtr);
         }
 
         /// <summary>

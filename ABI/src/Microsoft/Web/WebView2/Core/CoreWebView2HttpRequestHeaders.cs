@@ -43,7 +43,7 @@ namespace Microsoft.Web.WebView2.Core
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders FromAbi(nint thisPtr)
         {
             // A zero pointer yields null rather than a wrapper.
-            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders>.FromAbi(thisPtr);
+            return thisPtr == default(nint) ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpRequestHeaders>.FromAbi(thisPtr);
         }
 
         /// <summary>

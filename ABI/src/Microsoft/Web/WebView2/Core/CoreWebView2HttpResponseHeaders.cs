@@ -42,7 +42,7 @@ namespace Microsoft.Web.WebView2.Core
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders FromAbi(nint thisPtr)
         {
             // A zero pointer maps to null.
-            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders>.FromAbi(thisPtr);
+            return thisPtr == default(nint) ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2HttpResponseHeaders>.FromAbi(thisPtr);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace Microsoft.Web.WebView2.Core
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs FromAbi(nint thisPtr)
         {
             // A zero pointer becomes null, not a wrapper.
-            return thisPtr == default(nint) ? null : (global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs>.FromAbi(thisPtr);
+            return thisPtr == default(nint) ? null : global::WinRT.MarshalInspectable<global::Microsoft.Web.WebView2.Core.CoreWebView2LaunchingExternalUriSchemeEventArgs>.FromAbi(thisPtr);
         }
 
         /// <summary>

@@ -36,10 +36,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget FromAbi(nint thisPtr)
         {
-            // The cast uses "as", so if the projected FromAbi returns some other type, the result
-            // is null instead of an exception. Callers must treat a null result as "no object"
-            // even for a nonzero pointer.
-            return ((object)global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget.FromAbi(thisPtr)) as global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget;
+            return global::Microsoft.Web.WebView2.Core.CoreWebView2ContextMenuTarget.FromAbi(thisPtr);
         }
 
         /// <summary>

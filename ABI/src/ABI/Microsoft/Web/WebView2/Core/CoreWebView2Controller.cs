@@ -19,9 +19,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2Controller FromAbi(nint thisPtr)
         {
-            // The "as" cast gives null rather than throwing when the projected object is not a
-            // controller.
-            return ((object)global::Microsoft.Web.WebView2.Core.CoreWebView2Controller.FromAbi(thisPtr)) as global::Microsoft.Web.WebView2.Core.CoreWebView2Controller;
+            return global::Microsoft.Web.WebView2.Core.CoreWebView2Controller.FromAbi(thisPtr);
         }
 
         /// <summary>

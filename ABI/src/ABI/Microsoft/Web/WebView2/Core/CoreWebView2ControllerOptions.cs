@@ -18,8 +18,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerOptions FromAbi(nint thisPtr)
         {
-            // The result is null if the projected object is not a controller options instance.
-            return ((object)global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerOptions.FromAbi(thisPtr)) as global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerOptions;
+            return global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerOptions.FromAbi(thisPtr);
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerWindowReference FromAbi(nint thisPtr)
         {
-            // The "as" cast turns a type mismatch into null.
-            return ((object)global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerWindowReference.FromAbi(thisPtr)) as global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerWindowReference;
+            return global::Microsoft.Web.WebView2.Core.CoreWebView2ControllerWindowReference.FromAbi(thisPtr);
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2Cookie FromAbi(nint thisPtr)
         {
-            // A pointer that does not project to a cookie yields null.
-            return ((object)global::Microsoft.Web.WebView2.Core.CoreWebView2Cookie.FromAbi(thisPtr)) as global::Microsoft.Web.WebView2.Core.CoreWebView2Cookie;
+            return global::Microsoft.Web.WebView2.Core.CoreWebView2Cookie.FromAbi(thisPtr);
         }
 
         /// <summary>

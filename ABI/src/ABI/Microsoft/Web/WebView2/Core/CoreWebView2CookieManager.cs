@@ -18,8 +18,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2CookieManager FromAbi(nint thisPtr)
         {
-            // The "as" cast gives null on a type mismatch.
-            return ((object)global::Microsoft.Web.WebView2.Core.CoreWebView2CookieManager.FromAbi(thisPtr)) as global::Microsoft.Web.WebView2.Core.CoreWebView2CookieManager;
+            return global::Microsoft.Web.WebView2.Core.CoreWebView2CookieManager.FromAbi(thisPtr);
         }
 
         /// <summary>

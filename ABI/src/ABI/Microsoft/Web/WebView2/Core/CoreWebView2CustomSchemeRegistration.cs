@@ -20,8 +20,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
 
         public static unsafe global::Microsoft.Web.WebView2.Core.CoreWebView2CustomSchemeRegistration FromAbi(nint thisPtr)
         {
-            // A pointer that does not project to a registration yields null.
-            return ((object)global::Microsoft.Web.WebView2.Core.CoreWebView2CustomSchemeRegistration.FromAbi(thisPtr)) as global::Microsoft.Web.WebView2.Core.CoreWebView2CustomSchemeRegistration;
+            return global::Microsoft.Web.WebView2.Core.CoreWebView2CustomSchemeRegistration.FromAbi(thisPtr);
         }
 
         /// <summary>

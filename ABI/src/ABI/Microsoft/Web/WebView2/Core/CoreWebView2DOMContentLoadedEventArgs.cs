@@ -24,7 +24,7 @@ namespace ABI.Microsoft.Web.WebView2.Core
         /// </summary>
         public static IntPtr GetAbi(global::WinRT.IObjectReference value)
         {
-            return value is null ? IntPtr.Zero : ((global::WinRT.IObjectReference)value).ThisPtr;
+            return value is null ? IntPtr.Zero : value.ThisPtr;
         }
 
         public static global::Microsoft.Web.WebView2.Core.CoreWebView2DOMContentLoadedEventArgs FromAbi(IntPtr thisPtr)
