@@ -90,7 +90,7 @@ namespace Microsoft.Web.WebView2.Core
             // native object.
             AsInternal(default).Dispose();
         }
-        private bool IsOverridableInterface(in global::System.Guid g)
+        private bool IsOverridableInterface(in global::System.Guid iid)
         {
             return false;
         }

@@ -67,7 +67,7 @@ namespace Microsoft.Web.WebView2.Core
             return _additionalTypeData;
         }
 #pragma warning disable 0169
-        private bool IsOverridableInterface(in global::System.Guid g)
+        private bool IsOverridableInterface(in global::System.Guid iid)
         {
             return false;
         }

@@ -78,7 +78,7 @@ namespace Microsoft.Web.WebView2.Core
             return global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2WebMessageReceivedEventArgsMethods.TryGetWebMessageAsString(_objRef_global__Microsoft_Web_WebView2_Core_ICoreWebView2WebMessageReceivedEventArgs);
         }
 #pragma warning disable 0169
-        private bool IsOverridableInterface(in global::System.Guid g)
+        private bool IsOverridableInterface(in global::System.Guid iid)
         {
             return false;
         }
