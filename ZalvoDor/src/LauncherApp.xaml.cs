@@ -22,13 +22,13 @@ public partial class LauncherApp : Application
     /// <summary>
     /// Initializes the singleton application object.
     /// </summary>
-    public LauncherApp(ILoggerFactory e)
+    public LauncherApp(ILoggerFactory factory)
     {
         this.InitializeComponent();
         this.UnhandledException += App_UnhandledException;
-        logger = e.CreateLogger<LauncherApp>();
+        logger = factory.CreateLogger<LauncherApp>();
         logger.LogError("UHHHH Yeah!!!!");
-        factory = e;
+        this.factory = factory;
     }
  
     /// <summary>

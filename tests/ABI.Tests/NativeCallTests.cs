@@ -5,7 +5,7 @@ using Microsoft.Web.WebView2.Core;
 using Xunit;
 
 /// <summary>
-/// Jobs 5 to 7: enumerating HTTP headers, reading a web message and closing a shared buffer, each
+/// Enumerating HTTP headers, reading a web message and closing a shared buffer, each
 /// through a call into the native object.
 /// </summary>
 public class NativeCallTests

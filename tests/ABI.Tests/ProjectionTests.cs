@@ -5,8 +5,8 @@ using WinRT;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 4 and 8: wrapping native objects as the projected classes, identity, interface
-/// queries and marshaling back, each through every one of the 63 classes.
+/// Wrapping native objects as the projected classes, identity, interface queries and marshaling
+/// back, each through every one of the 63 classes, and the derived composition controller.
 /// </summary>
 public class ProjectionTests
 {
